@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Security.Principal;
+
+using BRARERIX.Security.Base;
+using BRARERIX.Core.PluginManager;
+using BRARERIX.Security.BaseType;
+
+namespace BRARERIX.Security.BaseManager
+{
+    public class DailyRoasterManager : IDailyRoasterManager
+    {
+        private IDailyRoasterDataMapper dm;
+        private DailyRoasterRepository cr;
+
+        public DailyRoasterManager()
+        {
+            this.dm = (IDailyRoasterDataMapper)PluginManager.LoadType("DailyRoasterDataMapper");
+            this.cr = new DailyRoasterRepository(this.dm);
+        }
+
+        public IDailyRoaster AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, List<IDailyRoasterDetail> detail)
+        {
+            DailyRoaster dailyroaster = new DailyRoaster(intdailyroasterid, dtdailyroasterdate,
+                                               intpostid,introleid,intuserid,dtoperationondate, intoperationbyuserid,detail);
+            dm.Save(dailyroaster);
+
+            IDailyRoaster item = this.GetDailyRoaster(dtdailyroasterdate);
+            return item;
+        }
+
+        public IDailyRoaster GetDailyRoaster(int id)
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "DailyRoasterId";
+            criteria.Operand = id;
+
+            IList<IDailyRoaster> authors = cr.Query(criteria);
+            if (authors == null)
+                return null;
+
+            return authors[0];
+        }
+
+        public IDailyRoaster GetDailyRoaster(DateTime name)
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "DailyRoasterDate";
+            criteria.Operand = name;
+
+            IList<IDailyRoaster> authors = cr.Query(criteria);
+            if (authors == null)
+                return null;
+
+            return authors[0];
+        }
+
+        public IList<IDailyRoaster> GetDailyRoasters()
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "All";
+            criteria.Operand = null;
+
+            IList<IDailyRoaster> authors = cr.Query(criteria);
+            return authors;
+        }
+
+        public void RemoveDailyRoaster(IDailyRoaster dailyroaster)
+        {
+            dm.Delete(dailyroaster);
+        }
+
+        public void AddDetialForDailyRoaster(IDailyRoaster dailyroaster, IList<IDailyRoasterDetail> details)
+        {
+        }
+
+        public IDailyRoaster AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, IList<IDailyRoasterDetail> det)
+        {
+            DailyRoaster dailyroaster = new DailyRoaster(intdailyroasterid, dtdailyroasterdate,
+                                               intpostid,introleid,intuserid,dtoperationondate, intoperationbyuserid,det);
+            dm.Save(dailyroaster);
+
+            IDailyRoaster item = this.GetDailyRoaster(dtdailyroasterdate);
+            return item;
+        }
+    }
+}

@@ -1,0 +1,170 @@
+namespace BRARERIX.Security.BaseManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using BRARERIX.Security.Base;
+    using BRARERIX.Security.BaseType;
+
+    public class EnMemberDataMapper : IMemberDataMapper
+    {
+        #region "VelvoVexEntity"
+        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private VelvovexEntities ctx;
+        public void Delete(IMember member)
+        {
+            using (VelvovexEntities ctx = new VelvovexEntities(connectionStringCr))
+            {
+
+                EnMemberMaster DelMember = (from e in ctx.EnMemberMasters
+                                                where e.MemberAuto == member.MemberAuto
+                                                select e).Single();
+
+                ctx.DeleteObject(DelMember);
+                ctx.SaveChanges();
+                ctx.Dispose();
+            }
+        }
+
+        public IList<IMember> GetMembers(IList<int> ids)
+        {
+
+            IList<IMember> list = new List<IMember>();
+            List<EnMemberMaster> memberList = new List<EnMemberMaster>();
+
+            using (VelvovexEntities ctx = new VelvovexEntities(connectionStringCr))
+            {
+                if (ids == null)
+                {
+                    memberList = ctx.EnMemberMasters.ToList();
+                }
+                else
+                {
+                    int temproleid = Convert.ToInt32(ids[0].ToString());
+                    memberList = (from e in ctx.EnMemberMasters where e.MemberAuto == temproleid select e).ToList();
+                }
+
+                foreach (EnMemberMaster iuser in memberList)
+                {
+
+
+                    long Memberauto;
+                    Memberauto = iuser.MemberAuto;
+                    Member member = new Member(
+                        iuser.SLNo,
+                        int.Parse(iuser.MemberAuto.ToString()),
+                        int.Parse(iuser.MemberNo.ToString()),
+                        iuser.MemberName,
+                        iuser.IsNominal,
+                        iuser.HouseNo_R,
+                        iuser.WardNo_R,
+                        iuser.Address1_R,
+                        iuser.Address2_R,
+                        iuser.Address3_R,
+                        iuser.City_R,
+                        iuser.Nomini,
+                        iuser.Relation,
+                        null,
+                        iuser.StartDate,
+                        Convert.ToDateTime(iuser.EndDate),
+                        iuser.RecordTypeID,
+                        iuser.RecordStateID,
+                        iuser.MemberPhoto,
+                        Convert.ToDateTime(iuser.BirthDate),
+                        int.Parse(iuser.Age.ToString()),
+                        int.Parse(iuser.Aged.ToString()),
+                        Convert.ToBoolean(iuser.Gender),
+                        iuser.UserID,
+                        iuser.EntryDate,
+                        Convert.ToDateTime(iuser.UpdateDate));
+
+                    member.MemberAuto = int.Parse(Memberauto.ToString());
+
+                    list.Add(member);
+                }
+            }
+            return list;
+        }
+
+
+        public void Save(IMember member)
+        {
+            if (member.MemberAuto == 0)
+            {
+                using (VelvovexEntities ctx = new VelvovexEntities(connectionStringCr))
+                {
+
+                    ctx.sp_InsertMember(member.SLNo,
+                                member.MemberAuto,
+                                member.MemberNo,
+                                member.MemberName,
+                                member.IsNominal,
+                                member.HouseNo_R,
+                                member.WardNo_R,
+                                member.Address1_R,
+                                member.Address2_R,
+                                member.Address3_R,
+                                member.City_R,
+                                member.Nomini,
+                                member.Relation,
+                                null,
+                                member.StartDate,
+                                member.EndDate,
+                                member.RecordTypeID,
+                                member.RecordStateID,
+                                member.MemberPhoto,
+                                member.BirthDate,
+                                member.Age,
+                                member.Aged,
+                                member.Gender,
+                                member.UserID,
+                                member.EntryDate,
+                                member.UpdateDate);
+
+                    ctx.SaveChanges();
+                }
+            }
+            else
+            {
+
+                using (VelvovexEntities ctx = new VelvovexEntities(connectionStringCr))
+                {
+                    var updates = from e1 in ctx.EnMemberMasters
+                                  where e1.MemberNo == member.MemberNo
+                                  select e1;
+                    EnMemberMaster iuser1 = updates.First<EnMemberMaster>();
+                    ctx.sp_InsertMember(member.SLNo,
+                                member.MemberAuto,
+                                member.MemberNo,
+                                member.MemberName,
+                                member.IsNominal,
+                                member.HouseNo_R,
+                                member.WardNo_R,
+                                member.Address1_R,
+                                member.Address2_R,
+                                member.Address3_R,
+                                member.City_R,
+                                member.Nomini,
+                                member.Relation,
+                                int.Parse(member.GMemberNo.ToString()),
+                                member.StartDate,
+                                member.EndDate,
+                                member.RecordTypeID,
+                                member.RecordStateID,
+                                member.MemberPhoto,
+                                member.BirthDate,
+                                member.Age,
+                                member.Aged,
+                                member.Gender,
+                                member.UserID,
+                                member.EntryDate,
+                                member.UpdateDate);
+                    ctx.SaveChanges();
+                }
+
+
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+using System.Linq;
+using System.Data.Objects;
+
+using BRARERIX.Security.Base;
+using BRARERIX.Security.BaseType;
+
+namespace BRARERIX.Security.BaseManager
+{
+    public class EnMemberMiscDataMapper : IMemberMiscDataMapper
+    {
+        private string connectionStringCr=BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private VelvovexEntities ctx;
+
+        public void Delete(IMemberMisc membermisc)
+        {
+            using (VelvovexEntities ctx = new VelvovexEntities(connectionStringCr))
+            {
+                EnMemberMasterMisc enmembermastermisc = (from e in ctx.EnMemberMasterMiscs
+                                                   where e.MemberMiscAuto == membermisc.MemberMiscAuto
+                                                   select e).Single();
+
+
+                ctx.DeleteObject(enmembermastermisc);
+                ctx.SaveChanges();
+                ctx.Dispose();
+            }
+        }
+
+        public IList<IMemberMisc> GetMemberMiscs(IList<int> ids)
+        {
+            List<EnMemberMasterMisc> enmembermastermiscs = new List<EnMemberMasterMisc>();
+            List<IMemberMisc> allposts = new List<IMemberMisc>();
+            using (VelvovexEntities entities = new VelvovexEntities(connectionStringCr))
+            {
+                
+                if (ids == null)
+                {
+                    enmembermastermiscs = entities.EnMemberMasterMiscs.ToList();
+                }
+                else
+                {
+                   
+                    int temproleid = Convert.ToInt32(ids[0].ToString());
+
+                    enmembermastermiscs = entities.EnMemberMasterMiscs.Where(e => e.MemberMiscAuto == temproleid).ToList();
+                }
+
+                foreach (EnMemberMasterMisc enmembermasterMisc in enmembermastermiscs)
+                {
+                    long tempenmembership = enmembermasterMisc.MemberMiscAuto;
+                   
+                    EnMemberMaster enmember = (from e in entities.EnMemberMasters
+                                            where e.MemberAuto == enmembermasterMisc.MemberAuto
+                                            select e).Single();
+                    
+                    MemberMisc membermisc = new MemberMisc(enmembermasterMisc.SLNo, int.Parse(enmembermasterMisc.MemberMiscAuto.ToString()),
+                               int.Parse(enmembermasterMisc.MemberAuto.ToString()), int.Parse(enmembermasterMisc.MemberNo.ToString()), enmember.MemberName,
+                               int.Parse(enmembermasterMisc.Shares.ToString()),enmembermasterMisc.FirstDate,int.Parse(enmembermasterMisc.NoOfFamilyMember.ToString()),
+                              Convert.ToBoolean(enmembermasterMisc.DoNotTakeInsurance),enmembermasterMisc.UserID,enmembermasterMisc.EntryDate,Convert.ToDateTime( enmembermasterMisc.UpdateDate));
+
+                    membermisc.MemberMiscAuto = int.Parse(tempenmembership.ToString());
+                    allposts.Add(membermisc);
+                }
+            }
+
+            return allposts;
+        }
+
+        public void Save(IMemberMisc membermisc)
+        {
+            EnMemberMasterMisc post;
+            if (membermisc.MemberMiscAuto == 0)
+            {
+                using (VelvovexEntities ctx = new VelvovexEntities(this.connectionStringCr))
+                {
+                    EnMemberMasterMisc enmember = new EnMemberMasterMisc()
+                    {
+                        SLNo = membermisc.SLNo,
+                        MemberMiscAuto = membermisc.MemberMiscAuto,
+                        MemberAuto = membermisc.MemberAuto,
+                        MemberNo = membermisc.MemberNo,
+                        Shares = membermisc.Shares,
+                        FirstDate=membermisc.FirstDate,
+                        NoOfFamilyMember=membermisc.NoOfFamilyMember,
+                        DoNotTakeInsurance=membermisc.DoNotTakeInsurance,
+                        UserID=membermisc.UserID,
+                        EntryDate=membermisc.EntryDate,
+                        UpdateDate=membermisc.UpdateDate
+                    };
+                    ctx.AddToEnMemberMasterMiscs(enmember);
+                    ctx.SaveChanges();
+
+                }
+
+            }
+            else
+                
+            {
+                
+                using (VelvovexEntities ctx1 = new VelvovexEntities(this.connectionStringCr))
+                {
+
+                    post = (from e1 in ctx1.EnMemberMasterMiscs where e1.MemberMiscAuto == membermisc.MemberMiscAuto select e1).First();
+
+                    post.SLNo = membermisc.SLNo;
+                    post.MemberMiscAuto = membermisc.MemberMiscAuto;
+                    post.MemberAuto = membermisc.MemberAuto;
+                    post.MemberNo = membermisc.MemberNo;
+                    post.Shares = membermisc.Shares;
+                    post.FirstDate =membermisc.FirstDate;
+                    post.NoOfFamilyMember =membermisc.NoOfFamilyMember;
+                    post.DoNotTakeInsurance =membermisc.DoNotTakeInsurance;
+                    post.UserID =membermisc.UserID;
+                    post.EntryDate=membermisc.EntryDate;
+                    post.UpdateDate=membermisc.UpdateDate;
+
+                    ctx1.SaveChanges();
+
+                }
+            }
+        }
+    }
+
+    
+}

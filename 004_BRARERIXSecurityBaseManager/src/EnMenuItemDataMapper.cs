@@ -1,0 +1,96 @@
+namespace BRARERIX.Security.BaseManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using BRARERIX.Security.BaseType;
+    using BRARERIX.Security.Base;
+
+    public class EnMenuItemDataMapper : IMenuItemDataMapper
+    {
+        CalvitixEntities ctx;
+        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        public void Delete(BRARERIX.Security.BaseType.IMenuItem menuitem)
+        {
+            using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
+            {
+                EnMenu Enmenu = ctx.EnMenus.Where(e => e.MenuID == menuitem.MenuID).Single();
+                ctx.DeleteObject(Enmenu);
+                ctx.SaveChanges();
+                ctx.Dispose();
+            }   
+        }
+
+        public System.Collections.Generic.IList<BRARERIX.Security.BaseType.IMenuItem> GetMenuItems(System.Collections.Generic.IList<int> ids)
+        {
+            List<EnMenu> menu = new List<EnMenu>();
+            List<IMenuItem> tempMenu = new List<IMenuItem>();
+            using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
+            {
+                if (ids == null)
+                {
+                    menu = ctx.EnMenus.ToList();
+                }
+               else 
+                {
+                    int temproleid = Convert.ToInt32(ids[0].ToString());
+                    menu = ctx.EnMenus.Where(e => e.MenuID == temproleid).ToList();
+                    
+                }
+
+                int i = tempMenu.Count;
+                foreach (var entity in menu)
+                {
+                    int iroleid = entity.MenuID;
+                    BRARERIX.Security.Base.MenuItem t1menu = new BRARERIX.Security.Base.MenuItem(entity.MenuID, 
+                                                                                    entity.MenuCaption, 
+                                                                                    entity.Controller, 
+                                                                                    entity.Action, 
+                                                                                    Convert.ToInt32(entity.OperationID)
+                                                                                    );
+                    t1menu.MenuID = iroleid;
+                    tempMenu.Add(t1menu);
+                    ctx.spGetChildList(entity.MenuID);
+
+                }
+            }
+            return tempMenu;
+        }
+
+        public void Save(BRARERIX.Security.BaseType.IMenuItem menuitem)
+        {
+            if (menuitem.MenuID == 0)
+            {
+                using (CalvitixEntities ctx = new CalvitixEntities(connectionString))                            
+                {
+                    EnMenu Enuser = new EnMenu
+                    {
+                        MenuID = menuitem.MenuID,
+                        MenuCaption = menuitem.MenuCaption,
+                        Controller = menuitem.Controller,
+                        Action = menuitem.Action,
+                        OperationID = menuitem.OperationID
+                    };
+                    ctx.AddToEnMenus(Enuser);
+                    ctx.SaveChanges();
+                }
+            }
+            else
+            {
+                using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
+                
+                {
+                    EnMenu Enuser = ctx.EnMenus.Where(e1 => e1.MenuID == menuitem.MenuID).First();
+                    Enuser.MenuID = menuitem.MenuID;
+                    Enuser.MenuCaption = menuitem.MenuCaption;
+                    Enuser.Controller = menuitem.Controller;
+                    Enuser.Action = menuitem.Action;
+                    Enuser.OperationID = menuitem.OperationID;
+                    ctx.SaveChanges();
+                }
+
+                
+            }
+        }
+    }
+}

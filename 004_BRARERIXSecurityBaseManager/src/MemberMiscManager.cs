@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Security.Principal;
+
+using BRARERIX.Security.Base;
+using BRARERIX.Core.PluginManager;
+using BRARERIX.Security.BaseType;
+
+namespace BRARERIX.Security.BaseManager
+{
+    public class MemberMiscManager : IMemberMiscManager
+    {
+        private IMemberMiscDataMapper dm;
+        private MemberMiscRepository cr;
+
+        public MemberMiscManager()
+        {
+            this.dm = (IMemberMiscDataMapper)PluginManager.LoadType("MemberMiscDataMapper");
+            this.cr = new MemberMiscRepository(this.dm);
+        }
+
+        public IMemberMisc AddMemberMisc(string strslno, int intmembermiscauto, int intmemberauto, int intmemberno, string strmembername, int intshares,DateTime dtfirstdate, int intnooffamilymember,bool booldonottakeinsurance,int intuserid,DateTime dtentrydate,DateTime dtupdatedate)
+        {
+            MemberMisc membermisc = new MemberMisc(strslno,intmembermiscauto,
+                                               intmemberauto, intmemberno, strmembername,
+                                               intshares,dtfirstdate,intnooffamilymember,booldonottakeinsurance,intuserid,dtentrydate,dtupdatedate);
+
+            dm.Save(membermisc);
+
+            IMemberMisc item = this.GetMemberMisc(intmemberauto.ToString());
+            return item;
+        }
+
+        public IMemberMisc GetMemberMisc(int id)
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "MemberMiscAuto";
+            criteria.Operand = id;
+
+            IList<IMemberMisc> authors = cr.Query(criteria);
+            if (authors == null)
+                return null;
+
+            return authors[0];
+        }
+
+        public IMemberMisc GetMemberMisc(string name)
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "MemberAuto";
+            criteria.Operand = name;
+
+            IList<IMemberMisc> authors = cr.Query(criteria);
+            if (authors == null)
+                return null;
+
+            return authors[0];
+        }
+
+        public IList<IMemberMisc> GetMemberMiscs()
+        {
+            Criteria criteria = new Criteria();
+            criteria.Operator = "All";
+            criteria.Operand = null;
+
+            IList<IMemberMisc> authors = cr.Query(criteria);
+            return authors;
+        }
+
+        public void RemoveMemberMisc(IMemberMisc membermisc)
+        {
+            dm.Delete(membermisc);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using BRARERIX.Security.BaseType;
+using BRARERIX.Security.Base;
+using BRARERIX.Core.PluginManager;
+namespace BRARERIX.Security.BaseManager
+{
+    public class RoleOpMappManager : IRoleOpMappManager
+    {
+        IRoleOpMappDataMapper dm;
+        RoleOpMappRepository cr;
+
+        public RoleOpMappManager()
+        {
+
+            dm = (IRoleOpMappDataMapper)PluginManager.LoadType("RoleOpMappDataMapper");
+            
+            cr=new RoleOpMappRepository(dm);
+            
+
+        }
+     
+        #region IRoleOpMappManager Members
+
+        public IRoleOpMapp AddRoleOPMapp(int introleoperationid, int intoperationid, string stroperationname, int introleid, string straccesstypesign, int intmoduleid)
+        {
+            RoleOpMapp roleopmapp = new RoleOpMapp(introleoperationid, intoperationid, null, introleid, straccesstypesign, intmoduleid);
+            dm.Save(roleopmapp);
+            IRoleOpMapp roleop = GetRoleOPMapp(introleoperationid);
+            return roleop;
+        }
+
+        public IRoleOpMapp GetRoleOPMapp(int id)
+        {
+            Criteria s = new Criteria();
+            s.Operator = "RoleOperationId";
+            s.Operand = id;
+            IList<IRoleOpMapp> roleop = cr.Query(s);
+            if(roleop==null)
+            {
+                return null;
+            }
+            return roleop[0];
+        }
+
+        public IRoleOpMapp GetRoleOPMapp(string name)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<IRoleOpMapp> GetRoleOPMapps()
+        {
+            Criteria s = new Criteria();
+            s.Operator = "All";
+            s.Operand = null;
+            IList<IRoleOpMapp> roleop = cr.Query(s);
+            return roleop;
+        }
+
+        public void RemoveRoleOPMapp(IRoleOpMapp roleopmapp)
+        {
+            dm.Delete(roleopmapp);
+        }
+
+        public IList<IRoleOpMapp> GetRoleOPMappsRole(int id)
+        {
+
+
+            Criteria s = new Criteria();
+            s.Operator = "RoleId";
+            s.Operand = id;
+            IList<IRoleOpMapp> roleop = cr.Query(s);
+            return roleop;
+        }
+
+        #endregion
+    }
+}

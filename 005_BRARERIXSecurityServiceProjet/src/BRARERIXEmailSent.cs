@@ -1,0 +1,55 @@
+using System;
+using System.Net;
+using System.Net.Mail;
+using System.Security.Cryptography.X509Certificates;
+
+namespace BRARERIX.Security.ServiceProjet
+{
+    public class BRARERIXEmailSent
+    {
+        public class EmailInfo
+        {
+            public static string FromEmail = "postmaster@mailhost.example";
+            public static string FromEmailPass = "<SMTP_PASSWORD>";
+        }
+
+        public class DataClass
+        {
+            public void SendMail(string MailFrom, string MailTo, string MailCc, string MailBcc, string MailSubject, string MailBody)
+            {
+                try
+                {
+                    MailMessage msg = new MailMessage();
+                    msg.From = new MailAddress(MailFrom);
+                    msg.To.Add(MailTo);
+                    if (MailCc != "")
+                    {
+                        msg.CC.Add(MailCc);
+                    }
+                    if (MailBcc != "")
+                    {
+                        msg.Bcc.Add(MailBcc);
+                    }
+                    msg.Subject = MailSubject;
+                    msg.Body = MailBody;
+                    msg.IsBodyHtml = true;
+                    SmtpClient sc = new SmtpClient("mail.mailhost.example");
+                    sc.Port = 25;
+                    sc.Credentials = new NetworkCredential(EmailInfo.FromEmail, EmailInfo.FromEmailPass);
+                    sc.EnableSsl = false;
+                    sc.Send(msg);
+                }
+                catch (Exception ex)
+                {
+                    throw new Exception(ex.Message.ToString());
+                }
+            }
+
+            public static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+            {
+                return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using BRARERIX.Security.BaseType;
+
+namespace BRARERIX.Security.ServiceProjet
+{
+    public class BRARERIXEncDec
+    {
+        public BRARERIXEncDec()
+        {
+
+        }
+
+        public void Dispose()
+        {
+            GC.Collect();
+            GC.SuppressFinalize(this);
+            GC.WaitForPendingFinalizers();
+
+        }
+
+        public static string Encrypt(string text)
+        {
+            try
+            {
+                key = System.Text.Encoding.UTF8.GetBytes(stringKey.Substring(0, 8));
+                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+                byte[] inputByteArray = Encoding.UTF8.GetBytes(text);
+                MemoryStream ms = new MemoryStream();
+                CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(key, IV), CryptoStreamMode.Write);
+                cs.Write(inputByteArray, 0, inputByteArray.Length);
+                cs.FlushFinalBlock();
+                return Convert.ToBase64String(ms.ToArray());
+            }
+            catch (Exception ex)
+            {
+                throw new ApplicationException(ex.Message);
+            }
+        }
+
+        public static string Decrypt(string text)
+        {
+            try
+            {
+                key = System.Text.Encoding.UTF8.GetBytes(stringKey.Substring(0, 8));
+                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+                byte[] inputByteArray = Convert.FromBase64String(text);
+                MemoryStream ms = new MemoryStream();
+                CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(key, IV), CryptoStreamMode.Write);
+                cs.Write(inputByteArray, 0, inputByteArray.Length);
+                cs.FlushFinalBlock();
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
+                return encoding.GetString(ms.ToArray());
+            }
+            catch (Exception ex)
+            {
+                throw new ApplicationException(ex.Message);
+            }
+        }
+
+        public static object[] AccessType(string text)
+        {
+            try
+            {
+                RoleOpMappManagerService rm = new RoleOpMappManagerService();
+                char[] myCharArray = text.ToArray();
+                object[] retrun = new object[myCharArray.Length];
+                for (int i = 0; i < myCharArray.Length; i++)
+                {
+                    char element = myCharArray[i];
+                    retrun[i] = myCharArray[i];
+                }
+                return retrun;
+            }
+            catch (Exception ex)
+            {
+                throw new ApplicationException(ex.Message);
+            }
+        }
+
+
+        private static byte[] key = { };
+        private static byte[] IV = { 38, 55, 206, 48, 28, 64, 20, 16 };
+        private static string stringKey = "<ENCRYPTION_KEY>";
+
+    }
+
+
+}

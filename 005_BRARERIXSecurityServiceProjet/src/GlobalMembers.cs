@@ -1,0 +1,3 @@
+using System.ServiceModel;
+using System.ComponentModel.DataAnnotations;
+using System.Web;
