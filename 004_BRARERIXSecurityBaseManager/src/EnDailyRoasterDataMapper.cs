@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BRARERIX.Security.BaseType;
 using BRARERIX.Security.Base;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 
 namespace BRARERIX.Security.BaseManager

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 using BRARERIX.Security.Base;
 using BRARERIX.Security.BaseType;

@@ -5,7 +5,7 @@ namespace BRARERIX.Security.BaseManager
     using BRARERIX.Core.PluginManager;
     using BRARERIX.Security.Base ;
     using BRARERIX.Security.BaseType;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
 
     public class EvidanceManager : IEvidanceManager
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using BRARERIX.Core.PluginManager;
 using BRARERIX.Security.BaseType;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using BRARERIX.Security.Base;
 using System.Data.SqlClient;
 using Ninject;

@@ -28,6 +28,19 @@ namespace BRARERIX.Security.ServiceProjet
             rm.RemoveRoleOPMapp(objrm);
         }
 
+        public RoleOpMappService GetRoleOpMapp(string name)
+        {
+            IRoleOpMapp objrm = rm.GetRoleOPMapp(name);
+            rs = new RoleOpMappService();
+            rs.RoleOperationID = objrm.RoleOperationID;
+            rs.OperationID = objrm.OperationID;
+            rs.OperationName = objrm.OperationName;
+            rs.RoleID = objrm.RoleID;
+            rs.AccessTypeSign = objrm.AccessTypeSign;
+            rs.ModuleID = objrm.ModuleID;
+            return rs;
+        }
+
         public RoleOpMappService GetRoleOpMapp(int id)
         {
             IRoleOpMapp objrm = rm.GetRoleOPMapp(id);

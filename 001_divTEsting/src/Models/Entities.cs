@@ -7,9 +7,9 @@
  * saved.
  */
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 namespace divTEsting.Models {

@@ -3,7 +3,7 @@ using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 
-namespace BRARERIX.Security.ServiceProjet
+namespace BRARERIX.Security.BaseType
 {
     #region Description of Some Enum
     public enum OperationState

@@ -1,4 +1,4 @@
-namespace BRARERIX.Security.ServiceProjet
+namespace BRARERIX.Security.BaseType
 {
     public enum ClientType
     {

@@ -1,0 +1,4 @@
+using Xunit;
+
+// The in-memory data mappers keep their rows in static lists that are not thread-safe.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
