@@ -3,6 +3,17 @@
 # "N passed, N failed" (summed over the test assemblies). It exits with dotnet test's code.
 set -o pipefail
 cd "$(dirname "$0")"
+# The mail tests send to the local SMTP server (README: Mail) and read what it prints from $SMTP_LOG.
+# Start it unless one already answers on 127.0.0.1:2525; stop only the one started here.
+answers() { (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; }
+mkdir -p run
+export SMTP_LOG=${SMTP_LOG:-$PWD/run/smtp.log}
+if ! answers; then
+    /usr/bin/python3 -u -m aiosmtpd -n -d -l 127.0.0.1:2525 >"$SMTP_LOG" 2>&1 &
+    smtp_pid=$!
+    trap 'kill $smtp_pid' EXIT
+    for i in $(seq 50); do answers && break; sleep 0.1; done
+fi
 log=$(mktemp)
 dotnet test BRARERIX.sln 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}

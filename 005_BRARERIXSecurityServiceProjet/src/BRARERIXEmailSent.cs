@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Mail;
 using System.Security.Cryptography.X509Certificates;
@@ -33,8 +34,8 @@ namespace BRARERIX.Security.ServiceProjet
                     msg.Subject = MailSubject;
                     msg.Body = MailBody;
                     msg.IsBodyHtml = true;
-                    SmtpClient sc = new SmtpClient("mail.mailhost.example");
-                    sc.Port = 25;
+                    SmtpClient sc = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"]);
+                    sc.Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]);
                     sc.Credentials = new NetworkCredential(EmailInfo.FromEmail, EmailInfo.FromEmailPass);
                     sc.EnableSsl = false;
                     sc.Send(msg);
