@@ -1,0 +1,1 @@
+<%@ Application Inherits="divTEsting.MvcApplication" Language="C#" %>
