@@ -66,6 +66,9 @@ namespace BRARERIX.Security.BaseManager
             post.PostID = dailyroaster.PostID;
             post.RoleID =dailyroaster.RoleID;
             post.UserID = dailyroaster.UserID;
+            post.OperationOnDate = dailyroaster.OperationOnDate;
+            post.OperationByUserID = dailyroaster.OperationByUserID;
+            post.details = dailyroaster.details;
         }
     }
 }

@@ -73,6 +73,13 @@ namespace BRARERIX.Security.BaseManager
 
         public void AddDetialForDailyRoaster(IDailyRoaster dailyroaster, IList<IDailyRoasterDetail> details)
         {
+            IDailyRoaster stored = this.GetDailyRoaster(dailyroaster.DailyRoasterID);
+            List<IDailyRoasterDetail> all = new List<IDailyRoasterDetail>();
+            if (stored.details != null)
+                all.AddRange(stored.details);
+            all.AddRange(details);
+            stored.details = all;
+            dm.Save(stored);
         }
 
         public IDailyRoaster AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, IList<IDailyRoasterDetail> det)

@@ -39,6 +39,18 @@ namespace BRARERIX.Security.BaseManager
                     return temRoaster;
                 }
             }
+            else if (criteria.Operator == "DailyRoasterDate")
+            {
+                DateTime date = (DateTime)criteria.Operand;
+                foreach (IDailyRoaster u in this.dm.GetDailyRoasters(null))
+                    if (u.DailyRoasterDate == date)
+                    {
+                        temRoaster = new List<IDailyRoaster>();
+                        temRoaster.Add(u);
+                        return temRoaster;
+                    }
+                return null;
+            }
            
             throw new Exception("Unknown operator");
         }

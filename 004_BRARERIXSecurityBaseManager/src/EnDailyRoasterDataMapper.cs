@@ -30,6 +30,8 @@ namespace BRARERIX.Security.BaseManager
                 EnDailyRoaster locToDelete = (from e in Ctx.EnDailyRoasters
                                    where e.DailyRoasterID == dailyroaster.DailyRoasterID
                                    select e).Single();
+                foreach (EnDailyRoasterDetail det in Ctx.EnDailyRoasterDetails.Where(e => e.DailyRoasterID == locToDelete.DailyRoasterID).ToList())
+                    Ctx.DeleteObject(det);
                 Ctx.DeleteObject(locToDelete);
                 Ctx.SaveChanges();
                 Ctx.Dispose();
@@ -60,8 +62,11 @@ namespace BRARERIX.Security.BaseManager
                 }
                 foreach (EnDailyRoaster locEn in matchingDailyRoasters)
                 {  int DailyRoasterId = locEn.DailyRoasterID;              
+                    List<IDailyRoasterDetail> details = new List<IDailyRoasterDetail>();
+                    foreach (EnDailyRoasterDetail det in Ctx.EnDailyRoasterDetails.Where(e => e.DailyRoasterID == DailyRoasterId).ToList())
+                        details.Add(new DailyRoasterDetail(det.DailyRoasterDetailID, det.DailyRoasterID, det.AccessTypeSign, det.RoleOperationID));
                     DailyRoaster loc = new DailyRoaster(locEn.DailyRoasterID, locEn.DailyRoasterDate,
-locEn.PostID,locEn.RoleID,locEn.UserID,locEn.OperationOnDate,locEn.OperationByUserID,null);
+locEn.PostID,locEn.RoleID,locEn.UserID,locEn.OperationOnDate,locEn.OperationByUserID,details);
                     loc.DailyRoasterID = DailyRoasterId;
                     DailyRoastersToReturn.Add(loc);
                 }
@@ -98,6 +103,10 @@ locEn.PostID,locEn.RoleID,locEn.UserID,locEn.OperationOnDate,locEn.OperationByUs
                     
                     Ctx.AddToEnDailyRoasters(locToSave);
                         Ctx.SaveChanges();
+                    if (dailyroaster.details != null)
+                        foreach (IDailyRoasterDetail det in dailyroaster.details)
+                            Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail { DailyRoasterID = locToSave.DailyRoasterID, AccessTypeSign = det.AccessTypeSign, RoleOperationID = det.RoleOperationID });
+                    Ctx.SaveChanges();
                    
 
                 }//end using
@@ -119,6 +128,10 @@ locToSave.RoleID = dailyroaster.RoleID;
 locToSave.UserID = dailyroaster.UserID;
 locToSave.OperationOnDate = dailyroaster.OperationOnDate;
 locToSave.OperationByUserID = dailyroaster.OperationByUserID;
+                    if (dailyroaster.details != null)
+                        foreach (IDailyRoasterDetail det in dailyroaster.details)
+                            if (det.DailyRoasterDetailID == 0)
+                                Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail { DailyRoasterID = locToSave.DailyRoasterID, AccessTypeSign = det.AccessTypeSign, RoleOperationID = det.RoleOperationID });
                     Ctx.SaveChanges();
                 }
 
