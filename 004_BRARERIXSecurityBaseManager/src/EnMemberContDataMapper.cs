@@ -51,7 +51,7 @@ namespace BRARERIX.Security.BaseManager
                 foreach (EnMemberMasterContactDetail enmembermastercontacts1 in enmembermastercontacts)
                 {
                     
-                    long tempenmembership = enmembermastercontacts1.MemberAuto;
+                    long tempenmembership = enmembermastercontacts1.MemberContAuto;
                    
                     MemberCont membercont = new MemberCont(enmembermastercontacts1.SLNo, int.Parse(enmembermastercontacts1.MemberContAuto.ToString()),
                                int.Parse(enmembermastercontacts1.MemberAuto.ToString()), int.Parse(enmembermastercontacts1.MemberNo.ToString()),
@@ -109,10 +109,10 @@ namespace BRARERIX.Security.BaseManager
                 using (VelvovexEntities ctx1 = new VelvovexEntities(this.connectionStringCr))
                 {
 
-                    post = (from e1 in ctx1.EnMemberMasterContactDetails where e1.MemberAuto == membercont.MemberAuto select e1).First();
+                    post = (from e1 in ctx1.EnMemberMasterContactDetails where e1.MemberContAuto == membercont.MemberContAuto select e1).First();
 
                     post.SLNo = membercont.SLNo;
-                    post.MemberContAuto =membercont.MemberAuto;
+                    post.MemberContAuto =membercont.MemberContAuto;
                     post.MemberAuto = membercont.MemberAuto;
                     post.MemberNo = membercont.MemberNo;
                     post.HouseNo_P = membercont.HouseNo_P;

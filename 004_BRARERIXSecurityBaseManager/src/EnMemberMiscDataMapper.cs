@@ -55,11 +55,11 @@ namespace BRARERIX.Security.BaseManager
                    
                     EnMemberMaster enmember = (from e in entities.EnMemberMasters
                                             where e.MemberAuto == enmembermasterMisc.MemberAuto
-                                            select e).Single();
+                                            select e).SingleOrDefault();
                     
                     MemberMisc membermisc = new MemberMisc(enmembermasterMisc.SLNo, int.Parse(enmembermasterMisc.MemberMiscAuto.ToString()),
-                               int.Parse(enmembermasterMisc.MemberAuto.ToString()), int.Parse(enmembermasterMisc.MemberNo.ToString()), enmember.MemberName,
-                               int.Parse(enmembermasterMisc.Shares.ToString()),enmembermasterMisc.FirstDate,int.Parse(enmembermasterMisc.NoOfFamilyMember.ToString()),
+                               int.Parse(enmembermasterMisc.MemberAuto.ToString()), int.Parse(enmembermasterMisc.MemberNo.ToString()), enmember == null ? null : enmember.MemberName,
+                               Convert.ToInt32(enmembermasterMisc.Shares),enmembermasterMisc.FirstDate,Convert.ToInt32(enmembermasterMisc.NoOfFamilyMember),
                               Convert.ToBoolean(enmembermasterMisc.DoNotTakeInsurance),enmembermasterMisc.UserID,enmembermasterMisc.EntryDate,Convert.ToDateTime( enmembermasterMisc.UpdateDate));
 
                     membermisc.MemberMiscAuto = int.Parse(tempenmembership.ToString());

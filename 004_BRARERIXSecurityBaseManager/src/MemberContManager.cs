@@ -76,7 +76,10 @@ namespace BRARERIX.Security.BaseManager
 		dtupdatedate);
 
             dm.Save(membercont);
-            IMemberCont membercontToReturn = GetMemberCont(intmemberno);
+            IMemberCont membercontToReturn = null;
+            foreach (IMemberCont item in GetMemberConts())
+                if (item.MemberAuto == intmemberauto && (membercontToReturn == null || item.MemberContAuto > membercontToReturn.MemberContAuto))
+                    membercontToReturn = item;
             return membercontToReturn;
         }
 

@@ -16,7 +16,7 @@ namespace BRARERIX.Security.BaseManager
 
         public void Delete(IMember member)
         {
-            members.Remove(member.MemberNo);
+            members.Remove(member.MemberAuto);
         }
 
         public IList<IMember> GetMembers(IList<int> ids)
@@ -50,7 +50,7 @@ namespace BRARERIX.Security.BaseManager
         public void Save(IMember member)
         {
             Member dbMember = null;
-            bool exist = members.TryGetValue(member.MemberNo, out dbMember);
+            bool exist = members.TryGetValue(member.MemberAuto, out dbMember);
             if (!exist)
             {
 
@@ -58,7 +58,7 @@ namespace BRARERIX.Security.BaseManager
                     member.City_R, member.Nomini, member.Relation, member.GMemberNo, member.StartDate, member.EndDate, member.RecordTypeID, member.RecordStateID, member.MemberPhoto, member.BirthDate, 
                     member.Age, member.Aged, member.Gender, member.UserID, member.EntryDate, member.UpdateDate);
                 
-                dbMember.MemberNo = nextIndex;
+                dbMember.MemberAuto = nextIndex;
 
                 members.Add(nextIndex, dbMember);
                 nextIndex++;

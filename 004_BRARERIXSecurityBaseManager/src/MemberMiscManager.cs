@@ -27,7 +27,10 @@ namespace BRARERIX.Security.BaseManager
 
             dm.Save(membermisc);
 
-            IMemberMisc item = this.GetMemberMisc(intmemberauto.ToString());
+            IMemberMisc item = null;
+            foreach (IMemberMisc m in this.GetMemberMiscs())
+                if (m.MemberAuto == intmemberauto && (item == null || m.MemberMiscAuto > item.MemberMiscAuto))
+                    item = m;
             return item;
         }
 
