@@ -128,8 +128,8 @@ namespace BRARERIX.Security.BaseManager
             bool output = false;
             using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
             {
-                EnUser duplicatetitle = ctx.EnUsers.Where(e1 => e1.UserID == user.UserID && e1.Title.Trim() == strtitle).First();
-                if (duplicatetitle.Email != null && duplicatetitle.Email != "")
+                EnUser duplicatetitle = ctx.EnUsers.Where(e1 => e1.UserID == user.UserID && e1.Title.Trim() == strtitle && e1.Password == strPassword).FirstOrDefault();
+                if (duplicatetitle != null && duplicatetitle.Email != null && duplicatetitle.Email != "")
                 {
                     output = true;
                 }

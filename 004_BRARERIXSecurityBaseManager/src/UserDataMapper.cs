@@ -88,7 +88,8 @@ namespace BRARERIX.Security.BaseManager
 
         public bool LoginUser(BRARERIX.Security.BaseType.IUser user, string strtitle, string strPassword)
         {
-            bool output = false;
+            User tempUser = null;
+            bool output = users.TryGetValue(user.UserID, out tempUser) && tempUser.Title == strtitle && tempUser.Password == strPassword;
             return output;
         }
     

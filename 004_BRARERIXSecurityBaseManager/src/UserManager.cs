@@ -70,6 +70,16 @@ namespace BRARERIX.Security.BaseManager
             dm.Delete(user);
         }
 
+        public bool LoginUser(string stremail, string strPassword)
+        {
+            IUser user = GetUser(stremail);
+            if (user == null)
+            {
+                return false;
+            }
+            return dm.LoginUser(user, user.Title, strPassword);
+        }
+
         #endregion
     }
 }

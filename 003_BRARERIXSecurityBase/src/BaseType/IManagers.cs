@@ -10,6 +10,7 @@ namespace BRARERIX.Security.BaseType
         IUser GetUser(string name);
         IList<IUser> GetUsers();
         void RemoveUser(IUser user);
+        bool LoginUser(string stremail, string strPassword);
     }
 
     public interface IRoleManager
