@@ -22,7 +22,7 @@ namespace BRARERIX.Security.BaseManager
         /// </summary>
         public MenuItemManager()
         {
-            dm = (IMenuItemDataMapper)PluginManager.LoadType(" MenuItemDataMapper");
+            dm = (IMenuItemDataMapper)PluginManager.LoadType("MenuItemDataMapper");
             cr = new MenuItemRepository(dm);
         }
 
@@ -56,7 +56,7 @@ namespace BRARERIX.Security.BaseManager
         public IMenuItem GetMenuItem(int id)
         {
             Criteria cri = new Criteria();
-            cri.Operator = "RoleId";
+            cri.Operator = "MenuId";
             cri.Operand = id;
             IList<IMenuItem> menuitemList = cr.Query(cri);
             if (menuitemList == null)
