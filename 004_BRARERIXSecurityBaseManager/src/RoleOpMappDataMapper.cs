@@ -30,7 +30,7 @@ namespace BRARERIX.Security.BaseManager
                 {
                     foreach (KeyValuePair<int, RoleOpMapp> entity in roles)
                     {
-                        if (entity.Key == id)
+                        if (entity.Value.RoleID == id)
                         {
                             temproles.Add(entity.Value);
                         }
@@ -58,6 +58,7 @@ namespace BRARERIX.Security.BaseManager
             {
                 tempRole.RoleOperationID= roleopmapp.RoleOperationID;
                 tempRole.OperationID = roleopmapp.OperationID;
+                tempRole.OperationName = roleopmapp.OperationName;
                 tempRole.RoleID = roleopmapp.RoleID;
                 tempRole.AccessTypeSign = roleopmapp.AccessTypeSign;
                 tempRole.ModuleID= roleopmapp.ModuleID;

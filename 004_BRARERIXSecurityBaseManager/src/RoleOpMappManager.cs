@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BRARERIX.Security.BaseType;
 using BRARERIX.Security.Base;
 using BRARERIX.Core.PluginManager;
@@ -24,9 +25,9 @@ namespace BRARERIX.Security.BaseManager
 
         public IRoleOpMapp AddRoleOPMapp(int introleoperationid, int intoperationid, string stroperationname, int introleid, string straccesstypesign, int intmoduleid)
         {
-            RoleOpMapp roleopmapp = new RoleOpMapp(introleoperationid, intoperationid, null, introleid, straccesstypesign, intmoduleid);
+            RoleOpMapp roleopmapp = new RoleOpMapp(introleoperationid, intoperationid, stroperationname, introleid, straccesstypesign, intmoduleid);
             dm.Save(roleopmapp);
-            IRoleOpMapp roleop = GetRoleOPMapp(introleoperationid);
+            IRoleOpMapp roleop = GetRoleOPMappsRole(introleid).Where(r => r.OperationID == intoperationid).OrderBy(r => r.RoleOperationID).LastOrDefault();
             return roleop;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 
 using BRARERIX.Security;
 using BRARERIX.Security.Base;
@@ -34,7 +35,7 @@ namespace BRARERIX.Security.BaseManager
                 int parameter = (int)criteria.Operand;
                 parameters.Add(parameter);
 
-                results = dm.GetRoleOPMapp(parameters);
+                results = dm.GetRoleOPMapp(null).Where(r => parameters.Contains(r.RoleOperationID)).ToList();
                 if (results.Count == 0)
                 {
                     return null;

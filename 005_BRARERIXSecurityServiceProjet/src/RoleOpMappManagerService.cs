@@ -15,6 +15,7 @@ namespace BRARERIX.Security.ServiceProjet
             rs = new RoleOpMappService();
             rs.RoleOperationID = objrm.RoleOperationID;
             rs.OperationID = objrm.OperationID;
+            rs.OperationName = objrm.OperationName;
             rs.RoleID = objrm.RoleID;
             rs.AccessTypeSign = objrm.AccessTypeSign;
             rs.ModuleID = objrm.ModuleID;
