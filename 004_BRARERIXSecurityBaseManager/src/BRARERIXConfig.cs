@@ -7,7 +7,7 @@ namespace BRARERIX.Security.BaseManager
 
          public static string GetConnectionString()
          {
-             ConnectionString = "metadata=res://*/CalvitixModel.csdl|res://*/CalvitixModel.ssdl|res://*/CalvitixModel.msl;provider=System.Data.SqlClient;provider connection string='Data Source=dbserver.example\\SQLEXPRESS;Initial Catalog=BRARERIX.Calvitix.Database.Security;User ID=sa;Password=<password>;Connect Timeout=0;MultipleActiveResultSets=True'"; 
+             ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["CalvitixEntities"].ConnectionString;
              return ConnectionString;
          }
 
@@ -15,7 +15,7 @@ namespace BRARERIX.Security.BaseManager
 
          public static string GetConnectionStringVelvovex()
          {
-             ConnectionStringVelvovex = "metadata=res://*/CalvitixModelVelvovex.csdl|res://*/CalvitixModelVelvovex.ssdl|res://*/CalvitixModelVelvovex.msl;provider=System.Data.SqlClient;provider connection string='Data Source=dbserver.example\\SQLEXPRESS;Initial Catalog=BRARERIX.Calvitix.VelvoVex;User ID=sa;Password=<password>;Connect Timeout=0;MultipleActiveResultSets=True'";
+             ConnectionStringVelvovex = System.Configuration.ConfigurationManager.ConnectionStrings["VelvovexEntities"].ConnectionString;
              return ConnectionStringVelvovex;
          }
 

@@ -7,6 +7,11 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.Database.SecurityModel", "FK_Posts_Roles_DefaultRoleID", "EnRole", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnRole), "Post", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnPost), true)]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.Database.SecurityModel", "FK_RoleOperation_Operations", "EnOperation", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnOperation), "RoleOperationMapping", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnRoleOperationMapping), true)]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.Database.SecurityModel", "FK_RoleOperation_Roles", "EnRole", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnRole), "RoleOperationMapping", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnRoleOperationMapping), true)]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.Database.SecurityModel", "FK_DailyRoaster_Posts", "EnPost", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnPost), "DailyRoaster", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnDailyRoaster), true)]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.Database.SecurityModel", "FK_DailyRoasterDetails_DailyRoaster", "DailyRoaster", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnDailyRoaster), "DailyRoasterDetail", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnDailyRoasterDetail), true)]
 namespace BRARERIX.Security.BaseManager
 {
     #region Contexts
@@ -25,6 +30,7 @@ namespace BRARERIX.Security.BaseManager
                 base("name=CalvitixEntities", "CalvitixEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
             OnContextCreated();
         }
     
@@ -35,6 +41,7 @@ namespace BRARERIX.Security.BaseManager
                 base(connectionString, "CalvitixEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
             OnContextCreated();
         }
     
@@ -45,6 +52,7 @@ namespace BRARERIX.Security.BaseManager
                 base(connection, "CalvitixEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
             OnContextCreated();
         }
 

@@ -5,6 +5,7 @@ using System.Data.Entity.Core.EntityClient;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("BRARERIX.Calvitix.VelvoVexModel", "FK_EvidanceMaster_OrganisationMaster", "EnOrganisationMaster", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BRARERIX.Security.BaseManager.EnOrganisationMaster), "EvidanceMaster", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BRARERIX.Security.BaseManager.EnEvidanceMaster), true)]
 namespace BRARERIX.Security.BaseManager
 {
     #region Contexts
@@ -22,6 +23,7 @@ namespace BRARERIX.Security.BaseManager
         public VelvovexEntities() : base("name=VelvovexEntities", "VelvovexEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
     
         /// <summary>
@@ -30,6 +32,7 @@ namespace BRARERIX.Security.BaseManager
         public VelvovexEntities(string connectionString) : base(connectionString, "VelvovexEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
     
         /// <summary>
@@ -38,6 +41,7 @@ namespace BRARERIX.Security.BaseManager
         public VelvovexEntities(EntityConnection connection) : base(connection, "VelvovexEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
+            this.ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
         #endregion
         
