@@ -1,8 +1,10 @@
 #!/usr/bin/env bash
 # Builds the solution and runs every test project under Mono; the last line it prints is
 # "N passed, N failed" (summed over the test assemblies). It exits with dotnet test's code.
+# tests/BRARERIX.DbTests needs MariaDB: db/start.sh starts it (or, when it runs, loads the schema).
 set -o pipefail
 cd "$(dirname "$0")"
+db/start.sh || exit 1
 # The mail tests send to the local SMTP server (README: Mail) and read what it prints from $SMTP_LOG.
 # Start it unless one already answers on 127.0.0.1:2525; stop only the one started here.
 answers() { (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; }
