@@ -7,19 +7,23 @@ using System.Net.Http;
 namespace divTEsting.Tests
 {
     // Starts the web app with web/start.sh (nginx and mono-fastcgi-server4, MariaDB if needed) for
-    // the tests of one class and stops it with web/stop.sh after them.
+    // the tests of one class and stops it with web/stop.sh after them, unless it was running before.
     public class WebAppFixture : IDisposable
     {
         public HttpClient Client = new HttpClient { BaseAddress = new Uri(ConfigurationManager.AppSettings["WebAppUrl"]) };
 
+        bool started;
+
         public WebAppFixture()
         {
-            Run("web/start.sh");
+            try { Client.GetAsync("Home/About").Result.EnsureSuccessStatusCode(); }
+            catch (Exception) { started = true; Run("web/start.sh"); }
         }
 
         public void Dispose()
         {
-            Run("web/stop.sh");
+            if (started)
+                Run("web/stop.sh");
         }
 
         static void Run(string script)
