@@ -105,7 +105,12 @@ locEn.PostID,locEn.RoleID,locEn.UserID,locEn.OperationOnDate,locEn.OperationByUs
                         Ctx.SaveChanges();
                     if (dailyroaster.details != null)
                         foreach (IDailyRoasterDetail det in dailyroaster.details)
-                            Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail { DailyRoasterID = locToSave.DailyRoasterID, AccessTypeSign = det.AccessTypeSign, RoleOperationID = det.RoleOperationID });
+                            Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail
+                            {
+                                DailyRoasterID = locToSave.DailyRoasterID,
+                                AccessTypeSign = det.AccessTypeSign,
+                                RoleOperationID = det.RoleOperationID
+                            });
                     Ctx.SaveChanges();
                    
 
@@ -131,7 +136,12 @@ locToSave.OperationByUserID = dailyroaster.OperationByUserID;
                     if (dailyroaster.details != null)
                         foreach (IDailyRoasterDetail det in dailyroaster.details)
                             if (det.DailyRoasterDetailID == 0)
-                                Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail { DailyRoasterID = locToSave.DailyRoasterID, AccessTypeSign = det.AccessTypeSign, RoleOperationID = det.RoleOperationID });
+                                Ctx.AddToEnDailyRoasterDetails(new EnDailyRoasterDetail
+                                {
+                                    DailyRoasterID = locToSave.DailyRoasterID,
+                                    AccessTypeSign = det.AccessTypeSign,
+                                    RoleOperationID = det.RoleOperationID
+                                });
                     Ctx.SaveChanges();
                 }
 

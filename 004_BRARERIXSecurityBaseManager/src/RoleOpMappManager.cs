@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using BRARERIX.Security.BaseType;
 using BRARERIX.Security.Base;
 using BRARERIX.Core.PluginManager;
@@ -27,7 +26,10 @@ namespace BRARERIX.Security.BaseManager
         {
             RoleOpMapp roleopmapp = new RoleOpMapp(introleoperationid, intoperationid, stroperationname, introleid, straccesstypesign, intmoduleid);
             dm.Save(roleopmapp);
-            IRoleOpMapp roleop = GetRoleOPMappsRole(introleid).Where(r => r.OperationID == intoperationid).OrderBy(r => r.RoleOperationID).LastOrDefault();
+            IRoleOpMapp roleop = null;
+            foreach (IRoleOpMapp item in GetRoleOPMappsRole(introleid))
+                if (item.OperationID == intoperationid && (roleop == null || item.RoleOperationID > roleop.RoleOperationID))
+                    roleop = item;
             return roleop;
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using System.Linq;
 
 using BRARERIX.Security;
 using BRARERIX.Security.Base;
@@ -35,7 +34,10 @@ namespace BRARERIX.Security.BaseManager
                 int parameter = (int)criteria.Operand;
                 parameters.Add(parameter);
 
-                results = dm.GetRoleOPMapp(null).Where(r => parameters.Contains(r.RoleOperationID)).ToList();
+                results = new List<IRoleOpMapp>();
+                foreach (IRoleOpMapp item in dm.GetRoleOPMapp(null))
+                    if (parameters.Contains(item.RoleOperationID))
+                        results.Add(item);
                 if (results.Count == 0)
                 {
                     return null;

@@ -46,7 +46,10 @@ namespace BRARERIX.Security.ServiceProjet
 
         public MemberContService GetMemberCont(string name)
         {
-            throw new NotSupportedException();
+            foreach (IMemberCont objrm in rm.GetMemberConts())
+                if (objrm.MemberAuto.ToString() == name)
+                    return GetMemberCont(objrm.MemberContAuto);
+            return null;
         }
 
         public MemberContService GetMemberCont(int id)

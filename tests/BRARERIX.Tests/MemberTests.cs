@@ -64,7 +64,7 @@ namespace BRARERIX.Tests
             MemberContService byId = service.GetMemberCont(cb.MemberContAuto);
             Assert.Equal(cb.MemberContAuto, byId.MemberContAuto);
             Assert.Equal("222", byId.Phone_R);
-            Assert.Throws<NotSupportedException>(() => service.GetMemberCont(a.MemberName));
+            Assert.Equal(cb.MemberContAuto, service.GetMemberCont(b.MemberAuto.ToString()).MemberContAuto);
             Assert.Contains(service.GetMembersCont(), c => c.MemberContAuto == ca.MemberContAuto);
 
             service.RemoveMemberCont(ca);
