@@ -57,8 +57,7 @@ namespace BRARERIX.Security.BaseManager
                 }
                 else
                 {
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-                    matchingDailyRoasters = Ctx.EnDailyRoasters.Where (e => e.DailyRoasterID == temproleid).ToList();
+                    matchingDailyRoasters = Ctx.EnDailyRoasters.Where (e => ids.Contains(e.DailyRoasterID)).ToList();
                 }
                 foreach (EnDailyRoaster locEn in matchingDailyRoasters)
                 {  int DailyRoasterId = locEn.DailyRoasterID;              

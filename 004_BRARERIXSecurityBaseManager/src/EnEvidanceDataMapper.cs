@@ -57,9 +57,8 @@ namespace BRARERIX.Security.BaseManager
                 }
                 else
                 {
-                    var temproleid = Convert.ToInt32(ids[0].ToString());
                     LIstEnEvidance = Ctx.EnEvidanceMasters
-                                    .Where(e => e.EvidanceID == temproleid).ToList();
+                                    .Where(e => ids.Contains(e.EvidanceID)).ToList();
                 }
                 foreach (EnEvidanceMaster Enverex in LIstEnEvidance)
                 {

@@ -55,9 +55,8 @@ namespace BRARERIX.Security.BaseManager
                 }
                 else
                 {
-                    var temprole = Convert.ToInt32(ids[0].ToString());
                     LIstEnInsurance = Ctx.EnInsuranceMasters
-                                    .Where(e => e.InsuranceID == temprole).ToList();
+                                    .Where(e => ids.Contains(e.InsuranceID)).ToList();
                 }
                 foreach (EnInsuranceMaster EnRole in LIstEnInsurance)
                 {

@@ -43,9 +43,7 @@ namespace BRARERIX.Security.BaseManager
                 else
                 {
                    
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-
-                    enmembermastercontacts = entities.EnMemberMasterContactDetails.Where(e => e.MemberContAuto == temproleid).ToList();
+                    enmembermastercontacts = entities.EnMemberMasterContactDetails.Where(e => ids.Contains((int)e.MemberContAuto)).ToList();
                 }
 
                 foreach (EnMemberMasterContactDetail enmembermastercontacts1 in enmembermastercontacts)

@@ -40,8 +40,7 @@ namespace BRARERIX.Security.BaseManager
                 }
                 else
                 {
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-                    memberList = (from e in ctx.EnMemberMasters where e.MemberAuto == temproleid select e).ToList();
+                    memberList = (from e in ctx.EnMemberMasters where ids.Contains((int)e.MemberAuto) select e).ToList();
                 }
 
                 foreach (EnMemberMaster iuser in memberList)

@@ -44,9 +44,7 @@ namespace BRARERIX.Security.BaseManager
                 else
                 {
                    
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-
-                    enmembermastermiscs = entities.EnMemberMasterMiscs.Where(e => e.MemberMiscAuto == temproleid).ToList();
+                    enmembermastermiscs = entities.EnMemberMasterMiscs.Where(e => ids.Contains((int)e.MemberMiscAuto)).ToList();
                 }
 
                 foreach (EnMemberMasterMisc enmembermasterMisc in enmembermastermiscs)

@@ -33,8 +33,7 @@ namespace BRARERIX.Security.BaseManager
                 }
                else 
                 {
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-                    menu = ctx.EnMenus.Where(e => e.MenuID == temproleid).ToList();
+                    menu = ctx.EnMenus.Where(e => ids.Contains(e.MenuID)).ToList();
                     
                 }
 

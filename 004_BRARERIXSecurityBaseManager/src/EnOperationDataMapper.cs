@@ -35,8 +35,7 @@ namespace BRARERIX.Security.BaseManager
                 else
                 {
 
-                    int temproleid = (Convert.ToInt32(ids[0].ToString()));
-                    eops = context.EnOperations.Where(e => e.OperationID == temproleid).ToList();
+                    eops = context.EnOperations.Where(e => ids.Contains(e.OperationID)).ToList();
                 }
 
                 foreach (EnOperation eop in eops)

@@ -32,7 +32,6 @@ namespace BRARERIX.Security.BaseManager
            List<IPost> getres = new List<IPost>();
            using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
            {
-               int temproleid;
                if (ids == null)
                {
                    residents = (from roles in ctx.EnPosts select roles).ToList();
@@ -40,8 +39,7 @@ namespace BRARERIX.Security.BaseManager
                else
                {
 
-                   temproleid = Convert.ToInt32(ids[0].ToString());
-                   residents = (from roles in ctx.EnPosts where roles.PostID == temproleid select roles).ToList();
+                   residents = (from roles in ctx.EnPosts where ids.Contains(roles.PostID) select roles).ToList();
 
                }
                int reslcount = getres.Count;

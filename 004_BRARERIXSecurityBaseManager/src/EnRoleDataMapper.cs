@@ -35,8 +35,7 @@ namespace BRARERIX.Security.BaseManager
                 }
                else 
                 {
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-                    roles = ctx.EnRoles.Where(e => e.RoleID == temproleid).ToList();
+                    roles = ctx.EnRoles.Where(e => ids.Contains(e.RoleID)).ToList();
                 }
 
                 int i = temprole.Count;

@@ -36,9 +36,9 @@ namespace BRARERIX.Security.BaseManager
                 }
                else 
                 {
-                    int introleid = Convert.ToInt32(ids[0].ToString());
-                    ctx.spGetRoleOpMappList(introleid);
-                    roleopmapp = ctx.EnRoleOperationMappings.Where(e => e.RoleID == introleid).ToList();
+                    foreach (int introleid in ids)
+                        ctx.spGetRoleOpMappList(introleid);
+                    roleopmapp = ctx.EnRoleOperationMappings.Where(e => ids.Contains(e.RoleID)).ToList();
                 }
 
                 int i = tempMapp.Count;

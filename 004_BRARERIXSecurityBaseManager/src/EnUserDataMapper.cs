@@ -35,8 +35,7 @@ namespace BRARERIX.Security.BaseManager
                 }
                else 
                 {
-                    int temproleid = Convert.ToInt32(ids[0].ToString());
-                    users = ctx.EnUsers.Where(e => e.UserID == temproleid).ToList();
+                    users = ctx.EnUsers.Where(e => ids.Contains(e.UserID)).ToList();
                 }
 
                 int i = tempuser.Count;

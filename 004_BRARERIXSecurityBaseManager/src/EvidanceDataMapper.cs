@@ -57,6 +57,7 @@ namespace BRARERIX.Security.BaseManager
             }
             else
             {
+                e.SLNo = evidance.SLNo;
                 e.EvidanceName = evidance.EvidanceName;
                 e.UserID = evidance.UserID;
                 e.EntryDate = evidance.EntryDate;

@@ -68,6 +68,7 @@ namespace BRARERIX.Security.BaseManager
                 nextIndex++;
                 return;
             }
+            temp.SLNo = insurance.SLNo;
             temp.InsuranceName = insurance.InsuranceName;
             temp.UserID = insurance.UserID;
             temp.EntryDate = insurance.EntryDate;

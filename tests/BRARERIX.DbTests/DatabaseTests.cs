@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
 using BRARERIX.Security.ServiceProjet;
@@ -9,6 +10,14 @@ namespace BRARERIX.Tests
 {
     public class DatabaseTests
     {
+        // A data mapper asked for a list of ids gives the rows of every id in it (rows of them exist),
+        // and none for an empty list.
+        public static void GetsAllIds<T>(Func<IList<int>, IList<T>> get, int rows, params int[] ids)
+        {
+            Assert.Equal(rows, get(new List<int>(ids)).Count);
+            Assert.Empty(get(new List<int>()));
+        }
+
         [Fact]
         public void ARoleAddedThroughItsServiceIsARowOfTheRolesTable()
         {

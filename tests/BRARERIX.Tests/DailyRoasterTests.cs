@@ -44,6 +44,9 @@ namespace BRARERIX.Tests
             Assert.Equal(Entry, byId.OperationOnDate);
             Assert.Equal(new[] { 11, 12 }, byId.details.Select(d => d.RoleOperationID).OrderBy(i => i));
             Assert.Contains(service.GetDailyRoasters(), r => r.DailyRoasterID == roster.DailyRoasterID && r.details.Count == 2);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnDailyRoasterDataMapper().GetDailyRoasters, 1, -1, roster.DailyRoasterID);
+#endif
 
             service.RemoveDailyRoaster(roster);
             Assert.DoesNotContain(service.GetDailyRoasters(), r => r.DailyRoasterID == roster.DailyRoasterID);

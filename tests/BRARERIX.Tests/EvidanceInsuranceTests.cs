@@ -1,4 +1,5 @@
 using System;
+using BRARERIX.Security.BaseManager;
 using BRARERIX.Security.ServiceProjet;
 using Xunit;
 
@@ -21,6 +22,9 @@ namespace BRARERIX.Tests
             Assert.Equal(Entry, byId.EntryDate);
             Assert.Equal(evidance.EvidanceID, service.GetEvidance(name).EvidanceID);
             Assert.Contains(service.GetEvidances(), e => e.EvidanceID == evidance.EvidanceID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnEvidanceDataMapper().GetEvidances, 1, -1, evidance.EvidanceID);
+#endif
             service.RemoveEvidance(evidance);
             Assert.DoesNotContain(service.GetEvidances(), e => e.EvidanceID == evidance.EvidanceID);
         }
@@ -35,6 +39,9 @@ namespace BRARERIX.Tests
             Assert.Equal(name, service.GetInsurance(insurance.InsuranceID).InsuranceName);
             Assert.Equal(insurance.InsuranceID, service.GetInsurance(name).InsuranceID);
             Assert.Contains(service.GetInsurances(), i => i.InsuranceID == insurance.InsuranceID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnInsuranceDataMapper().GetInsurances, 1, -1, insurance.InsuranceID);
+#endif
             service.RemoveInsurance(insurance);
             Assert.DoesNotContain(service.GetInsurances(), i => i.InsuranceID == insurance.InsuranceID);
         }

@@ -1,4 +1,5 @@
 using System;
+using BRARERIX.Security.BaseManager;
 using BRARERIX.Security.ServiceProjet;
 using Xunit;
 
@@ -38,6 +39,9 @@ namespace BRARERIX.Tests
             Assert.Equal(default(DateTime), byName.EndDate);
             Assert.Equal(0, byName.Age);
             Assert.Contains(service.GetMembers(), m => m.MemberAuto == empty.MemberAuto);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnMemberDataMapper().GetMembers, 2, full.MemberAuto, empty.MemberAuto);
+#endif
 
             service.RemoveMember(full);
             Assert.DoesNotContain(service.GetMembers(), m => m.MemberAuto == full.MemberAuto);
@@ -66,6 +70,9 @@ namespace BRARERIX.Tests
             Assert.Equal("222", byId.Phone_R);
             Assert.Equal(cb.MemberContAuto, service.GetMemberCont(b.MemberAuto.ToString()).MemberContAuto);
             Assert.Contains(service.GetMembersCont(), c => c.MemberContAuto == ca.MemberContAuto);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnMemberContDataMapper().GetMemberConts, 2, ca.MemberContAuto, cb.MemberContAuto);
+#endif
 
             service.RemoveMemberCont(ca);
             Assert.DoesNotContain(service.GetMembersCont(), c => c.MemberContAuto == ca.MemberContAuto);
@@ -93,6 +100,9 @@ namespace BRARERIX.Tests
             Assert.Equal(mb.MemberMiscAutoNo, byId.MemberMiscAutoNo);
             Assert.True(byId.DoNotTakeInsurance);
             Assert.Equal(mb.MemberMiscAutoNo, service.GetMemberMisc(b.MemberAuto.ToString()).MemberMiscAutoNo);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnMemberMiscDataMapper().GetMemberMiscs, 2, ma.MemberMiscAutoNo, mb.MemberMiscAutoNo);
+#endif
             MemberMiscService ma2 = service.AddMemberMisc(TestData.SLNo, 0, a.MemberAuto, a.MemberNo, a.MemberName, 8, Entry, 3, false, 7, Entry, Entry);
             Assert.Equal(8, ma2.Shares);
             service.RemoveMemberMisc(ma2);

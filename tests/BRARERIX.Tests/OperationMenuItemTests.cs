@@ -1,4 +1,5 @@
 using System;
+using BRARERIX.Security.BaseManager;
 using BRARERIX.Security.ServiceProjet;
 using Xunit;
 
@@ -16,6 +17,9 @@ namespace BRARERIX.Tests
             Assert.Equal(name, service.GetOperation(operation.OperationID).OperationName);
             Assert.Equal(operation.OperationID, service.GetOperation(name).OperationID);
             Assert.Contains(service.GetOperations(), o => o.OperationID == operation.OperationID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnOperationDataMapper().GetOperations, 1, -1, operation.OperationID);
+#endif
             service.RemoveOperation(operation);
             Assert.DoesNotContain(service.GetOperations(), o => o.OperationID == operation.OperationID);
         }
@@ -30,6 +34,9 @@ namespace BRARERIX.Tests
             Assert.Equal(caption, service.GetMenuItem(menu.MenuID).MenuCaption);
             Assert.Equal(menu.MenuID, service.GetMenuItem(caption).MenuID);
             Assert.Contains(service.GetMenuItems(), m => m.MenuID == menu.MenuID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnMenuItemDataMapper().GetMenuItems, 1, -1, menu.MenuID);
+#endif
             service.RemoveMenuItem(menu);
             Assert.DoesNotContain(service.GetMenuItems(), m => m.MenuID == menu.MenuID);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using BRARERIX.Security.BaseManager;
 using BRARERIX.Security.ServiceProjet;
 using Xunit;
 
@@ -41,6 +42,9 @@ namespace BRARERIX.Tests
             Assert.Equal(a.RoleOperationID, ofRole1.RoleOperationID);
             Assert.Equal("01100000", Flags(ofRole1));
             Assert.Equal("00000001", Flags(service.GetRoleOpMapps().Single(m => m.RoleOperationID == b.RoleOperationID)));
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnRoleOpMappDataMapper().GetRoleOPMapp, 2, role1.RoleID, role2.RoleID);
+#endif
 
             RoleOpMappService updated = service.AddRoleOpMapp(a.RoleOperationID, operation.OperationID, "Renamed " + suffix, role1.RoleID, "10000000", 3);
             Assert.Equal(a.RoleOperationID, updated.RoleOperationID);

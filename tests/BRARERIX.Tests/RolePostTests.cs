@@ -18,6 +18,9 @@ namespace BRARERIX.Tests
             Assert.Equal(name, service.GetRole(role.RoleID).RoleName);
             Assert.Equal(role.RoleID, service.GetRole(name).RoleID);
             Assert.Contains(service.GetRoles(), r => r.RoleID == role.RoleID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnRoleDataMapper().GetRoles, 1, -1, role.RoleID);
+#endif
             service.RemoveRole(role);
             Assert.DoesNotContain(service.GetRoles(), r => r.RoleID == role.RoleID);
         }
@@ -34,6 +37,9 @@ namespace BRARERIX.Tests
             Assert.Equal(role.RoleID, service.GetPost(post.PostID).DefaultRoleID);
             Assert.Equal(post.PostID, service.GetPost(name).PostID);
             Assert.Contains(service.GetPosts(), p => p.PostID == post.PostID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnPostDataMapper().GetPosts, 1, -1, post.PostID);
+#endif
             service.RemovePost(post);
             Assert.DoesNotContain(service.GetPosts(), p => p.PostID == post.PostID);
             roles.RemoveRole(role);

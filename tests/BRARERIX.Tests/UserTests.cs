@@ -1,4 +1,5 @@
 using System;
+using BRARERIX.Security.BaseManager;
 using BRARERIX.Security.ServiceProjet;
 using Xunit;
 
@@ -18,6 +19,9 @@ namespace BRARERIX.Tests
             Assert.Equal(email, service.GetUser(user.UserID).Email);
             Assert.Equal(user.UserID, service.GetUser(email).UserID);
             Assert.Contains(service.GetUsers(), u => u.UserID == user.UserID);
+#if DATABASE
+            DatabaseTests.GetsAllIds(new EnUserDataMapper().GetUsers, 1, -1, user.UserID);
+#endif
             Assert.True(service.LoginUser(email, "secret"));
             Assert.False(service.LoginUser(email, "wrong"));
             Assert.False(service.LoginUser("no" + email, "secret"));
