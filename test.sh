@@ -10,8 +10,13 @@ db/start.sh || exit 1
 answers() { (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; }
 mkdir -p run
 export SMTP_LOG=${SMTP_LOG:-$PWD/run/smtp.log}
+# It takes mail only after STARTTLS, with the certificate in $SMTP_CERT that the tests trust.
+export SMTP_CERT=${SMTP_CERT:-$PWD/run/smtp.crt}
+[ -f "$SMTP_CERT" ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=127.0.0.1 \
+    -keyout "${SMTP_CERT%.crt}.key" -out "$SMTP_CERT" 2>/dev/null || exit 1
 if ! answers; then
-    /usr/bin/python3 -u -m aiosmtpd -n -d -l 127.0.0.1:2525 >"$SMTP_LOG" 2>&1 &
+    OPENSSL_CONF=tests/smtp_openssl.cnf PYTHONPATH=tests /usr/bin/python3 -u -m aiosmtpd -n -d -l 127.0.0.1:2525 \
+        -c smtp_handler.Handler --tlscert "$SMTP_CERT" --tlskey "${SMTP_CERT%.crt}.key" >"$SMTP_LOG" 2>&1 &
     smtp_pid=$!
     trap 'kill $smtp_pid' EXIT
     for i in $(seq 50); do answers && break; sleep 0.1; done

@@ -20,25 +20,29 @@ namespace BRARERIX.Security.ServiceProjet
             {
                 try
                 {
-                    MailMessage msg = new MailMessage();
-                    msg.From = new MailAddress(MailFrom);
-                    msg.To.Add(MailTo);
-                    if (MailCc != "")
+                    using (MailMessage msg = new MailMessage())
                     {
-                        msg.CC.Add(MailCc);
+                        msg.From = new MailAddress(MailFrom);
+                        msg.To.Add(MailTo);
+                        if (MailCc != "")
+                        {
+                            msg.CC.Add(MailCc);
+                        }
+                        if (MailBcc != "")
+                        {
+                            msg.Bcc.Add(MailBcc);
+                        }
+                        msg.Subject = MailSubject;
+                        msg.Body = MailBody;
+                        msg.IsBodyHtml = true;
+                        using (SmtpClient sc = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"]))
+                        {
+                            sc.Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]);
+                            sc.Credentials = new NetworkCredential(EmailInfo.FromEmail, EmailInfo.FromEmailPass);
+                            sc.EnableSsl = true;
+                            sc.Send(msg);
+                        }
                     }
-                    if (MailBcc != "")
-                    {
-                        msg.Bcc.Add(MailBcc);
-                    }
-                    msg.Subject = MailSubject;
-                    msg.Body = MailBody;
-                    msg.IsBodyHtml = true;
-                    SmtpClient sc = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"]);
-                    sc.Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]);
-                    sc.Credentials = new NetworkCredential(EmailInfo.FromEmail, EmailInfo.FromEmailPass);
-                    sc.EnableSsl = false;
-                    sc.Send(msg);
                 }
                 catch (Exception ex)
                 {

@@ -27,13 +27,18 @@ namespace BRARERIX.Security.ServiceProjet
             try
             {
                 key = System.Text.Encoding.UTF8.GetBytes(stringKey.Substring(0, 8));
-                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                byte[] inputByteArray = Encoding.UTF8.GetBytes(text);
-                MemoryStream ms = new MemoryStream();
-                CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(key, IV), CryptoStreamMode.Write);
-                cs.Write(inputByteArray, 0, inputByteArray.Length);
-                cs.FlushFinalBlock();
-                return Convert.ToBase64String(ms.ToArray());
+                using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                {
+                    byte[] inputByteArray = Encoding.UTF8.GetBytes(text);
+                    using (MemoryStream ms = new MemoryStream())
+                    using (ICryptoTransform transform = des.CreateEncryptor(key, IV))
+                    using (CryptoStream cs = new CryptoStream(ms, transform, CryptoStreamMode.Write))
+                    {
+                        cs.Write(inputByteArray, 0, inputByteArray.Length);
+                        cs.FlushFinalBlock();
+                        return Convert.ToBase64String(ms.ToArray());
+                    }
+                }
             }
             catch (Exception ex)
             {
@@ -46,14 +51,19 @@ namespace BRARERIX.Security.ServiceProjet
             try
             {
                 key = System.Text.Encoding.UTF8.GetBytes(stringKey.Substring(0, 8));
-                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                byte[] inputByteArray = Convert.FromBase64String(text);
-                MemoryStream ms = new MemoryStream();
-                CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(key, IV), CryptoStreamMode.Write);
-                cs.Write(inputByteArray, 0, inputByteArray.Length);
-                cs.FlushFinalBlock();
-                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                return encoding.GetString(ms.ToArray());
+                using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                {
+                    byte[] inputByteArray = Convert.FromBase64String(text);
+                    using (MemoryStream ms = new MemoryStream())
+                    using (ICryptoTransform transform = des.CreateDecryptor(key, IV))
+                    using (CryptoStream cs = new CryptoStream(ms, transform, CryptoStreamMode.Write))
+                    {
+                        cs.Write(inputByteArray, 0, inputByteArray.Length);
+                        cs.FlushFinalBlock();
+                        System.Text.Encoding encoding = System.Text.Encoding.UTF8;
+                        return encoding.GetString(ms.ToArray());
+                    }
+                }
             }
             catch (Exception ex)
             {

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using System.Threading;
 using BRARERIX.Security.ServiceProjet;
@@ -12,6 +14,14 @@ namespace BRARERIX.Tests
     // the server's output, with the envelope recipients it logs, is in the file SMTP_LOG names.
     public class MailTests
     {
+        // The server takes mail only over TLS, with a certificate of its own (test.sh: SMTP_CERT),
+        // which is trusted by its hash.
+        static MailTests()
+        {
+            string hash = new X509Certificate2(Environment.GetEnvironmentVariable("SMTP_CERT")).GetCertHashString();
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => certificate.GetCertHashString() == hash;
+        }
+
         static string Address(string name)
         {
             return name + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
