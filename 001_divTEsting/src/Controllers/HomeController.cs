@@ -1,7 +1,7 @@
 /*
  * Serves the product page, an about page and a grid data action. Index and GetProductinfo both
- * load every Product through one entity context that lives as long as the controller instance, and
- * Index also passes column settings to its view.
+ * load every Product through one entity context that lives as long as the controller instance and is
+ * disposed with it, and Index also passes column settings to its view.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -45,6 +45,12 @@ namespace divTEsting.Controllers
            // The whole list goes into the GridModel with no paging or sorting applied here, and
            // the GridAction attribute shapes the result for the grid's data request.
            return View(new GridModel(lstProducts));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            objEntity.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
