@@ -1,4 +1,4 @@
--- Database of the product grid web app (001_divTEsting, ResizableGridEntities): the Products table
+-- Database of the product grid web app (divTEsting, ResizableGridEntities): the Products table
 -- and a few rows for the grid. Safe to load again.
 CREATE DATABASE IF NOT EXISTS resizablegrid CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 USE resizablegrid;

@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
-# Starts the product grid web app (001_divTEsting) on http://127.0.0.1:8080 in the background:
+# Starts the product grid web app (divTEsting) on http://127.0.0.1:8080 in the background:
 # builds it if needed, starts MariaDB (db/start.sh) if it does not answer, then Debian's
 # mono-fastcgi-server4 on 127.0.0.1:9000 and nginx-light (web/nginx.conf) in front of it.
 # PIDs and logs go to run/web/; web/stop.sh stops both by PID.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/run/web
-app=$root/001_divTEsting
+app=$root/divTEsting
 mkdir -p "$run"
 if [ -f "$run/nginx.pid" ] && kill -0 "$(cat "$run/nginx.pid")" 2>/dev/null; then
   echo "The web app is already running on http://127.0.0.1:8080/"; exit 0
