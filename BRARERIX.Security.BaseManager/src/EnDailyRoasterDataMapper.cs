@@ -15,7 +15,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnDailyRoasterDataMapper : IDailyRoasterDataMapper
     {
          private CalvitixEntities ctx;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
 
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnEvidanceDataMapper : IEvidanceDataMapper
     {
         private VelvovexEntities ctx;
-        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex();
 
 
         #region IDataMapper Implementation
@@ -60,17 +60,15 @@ namespace BRARERIX.Security.BaseManager
                     LIstEnEvidance = Ctx.EnEvidanceMasters
                                     .Where(e => ids.Contains(e.EvidanceID)).ToList();
                 }
-                foreach (EnEvidanceMaster Enverex in LIstEnEvidance)
+                foreach (EnEvidanceMaster enevidence in LIstEnEvidance)
                 {
-                    long tempEvidanceid = Enverex.EvidanceID;
-                    Evidance tmpEvidance = new Evidance(Enverex.SLNo, Enverex.EvidanceID,
-                                                                  Enverex.EvidanceName,
-                                                                  Enverex.UserID,
-                                                                  Enverex.EntryDate,
-                                                                  Convert.ToDateTime(Enverex.UpdateDate));
-                        tmpEvidance.EvidanceID = int.Parse(tempEvidanceid.ToString());
-                        IEvidance Evidence = (IEvidance)tmpEvidance;
-                        Evidences.Add(Evidence);
+                    Evidance tmpEvidance = new Evidance(enevidence.SLNo, enevidence.EvidanceID,
+                                                                  enevidence.EvidanceName,
+                                                                  enevidence.UserID,
+                                                                  enevidence.EntryDate,
+                                                                  Convert.ToDateTime(enevidence.UpdateDate));
+                        tmpEvidance.EvidanceID = int.Parse(enevidence.EvidanceID.ToString());
+                        Evidences.Add(tmpEvidance);
                 }
             }
             return Evidences;

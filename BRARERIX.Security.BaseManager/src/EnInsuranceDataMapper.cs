@@ -16,7 +16,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnInsuranceDataMapper : IInsuranceDataMapper
     {
         private VelvovexEntities ctx;
-        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex();
 
 
         #region IDataMapper Implementation
@@ -58,17 +58,15 @@ namespace BRARERIX.Security.BaseManager
                     LIstEnInsurance = Ctx.EnInsuranceMasters
                                     .Where(e => ids.Contains(e.InsuranceID)).ToList();
                 }
-                foreach (EnInsuranceMaster EnRole in LIstEnInsurance)
+                foreach (EnInsuranceMaster eninsurance in LIstEnInsurance)
                 {
-                    long tempInsuranceid = EnRole.InsuranceID;
-                    Insurance tempInsurance = new Insurance(EnRole.SLNo,EnRole.InsuranceID,
-                                                                          EnRole.InsuranceName,
-                                                                          EnRole.UserID,
-                                                                          EnRole.EntryDate,
-                                                                          Convert.ToDateTime(EnRole.UpdateDate));
-                        tempInsurance.InsuranceID = int.Parse(tempInsuranceid.ToString());
-                        IInsurance insurance = (IInsurance)tempInsurance;
-                        Insurances.Add(insurance);
+                    Insurance tempInsurance = new Insurance(eninsurance.SLNo,eninsurance.InsuranceID,
+                                                                          eninsurance.InsuranceName,
+                                                                          eninsurance.UserID,
+                                                                          eninsurance.EntryDate,
+                                                                          Convert.ToDateTime(eninsurance.UpdateDate));
+                        tempInsurance.InsuranceID = int.Parse(eninsurance.InsuranceID.ToString());
+                        Insurances.Add(tempInsurance);
                 }
             }
             return Insurances;
@@ -85,7 +83,7 @@ namespace BRARERIX.Security.BaseManager
                 using (VelvovexEntities Ctx = new VelvovexEntities(connectionStringCr))
                 {
 
-                    EnInsuranceMaster ensecurity = new EnInsuranceMaster()
+                    EnInsuranceMaster eninsurance = new EnInsuranceMaster()
                     {
                         SLNo = insurance.SLNo,
                         InsuranceName = insurance.InsuranceName,
@@ -93,7 +91,7 @@ namespace BRARERIX.Security.BaseManager
                         EntryDate = insurance.EntryDate,
                         UpdateDate = insurance.UpdateDate
                     };
-                    Ctx.AddToEnInsuranceMasters(ensecurity);
+                    Ctx.AddToEnInsuranceMasters(eninsurance);
                     Ctx.SaveChanges();
                 }
             }

@@ -11,7 +11,7 @@ namespace BRARERIX.Security.BaseManager
 {
     public class EnMemberContDataMapper : IMemberContDataMapper
     {
-        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex();
         private VelvovexEntities ctx;
 
         public void Delete(IMemberCont membercont)
@@ -32,7 +32,7 @@ namespace BRARERIX.Security.BaseManager
         public IList<IMemberCont> GetMemberConts(IList<int> ids)
         {
             List<EnMemberMasterContactDetail> enmembermastercontacts = new List<EnMemberMasterContactDetail>();
-            List<IMemberCont> allposts = new List<IMemberCont>();
+            List<IMemberCont> memberconts = new List<IMemberCont>();
             using (VelvovexEntities entities = new VelvovexEntities(connectionStringCr))
             {
                 
@@ -46,27 +46,26 @@ namespace BRARERIX.Security.BaseManager
                     enmembermastercontacts = entities.EnMemberMasterContactDetails.Where(e => ids.Contains((int)e.MemberContAuto)).ToList();
                 }
 
-                foreach (EnMemberMasterContactDetail enmembermastercontacts1 in enmembermastercontacts)
+                foreach (EnMemberMasterContactDetail enmembermastercontact in enmembermastercontacts)
                 {
                     
-                    long tempenmembership = enmembermastercontacts1.MemberContAuto;
                    
-                    MemberCont membercont = new MemberCont(enmembermastercontacts1.SLNo, int.Parse(enmembermastercontacts1.MemberContAuto.ToString()),
-                               int.Parse(enmembermastercontacts1.MemberAuto.ToString()), int.Parse(enmembermastercontacts1.MemberNo.ToString()),
-                               enmembermastercontacts1.HouseNo_P,enmembermastercontacts1.WardNo_P,enmembermastercontacts1.Address1_P,enmembermastercontacts1.Address2_P,enmembermastercontacts1.Address3_P,enmembermastercontacts1.City_P,
-                               enmembermastercontacts1.Phone_R,enmembermastercontacts1.Phone_O,enmembermastercontacts1.Phone_M,enmembermastercontacts1.Phone_1,enmembermastercontacts1.Phone_2,
-                               enmembermastercontacts1.Email,enmembermastercontacts1.Evidance,enmembermastercontacts1.UserID,enmembermastercontacts1.EntryDate,Convert.ToDateTime(enmembermastercontacts1.UpdateDate));
-                    membercont.MemberContAuto = int.Parse(tempenmembership.ToString());
-                    allposts.Add(membercont);
+                    MemberCont membercont = new MemberCont(enmembermastercontact.SLNo, int.Parse(enmembermastercontact.MemberContAuto.ToString()),
+                               int.Parse(enmembermastercontact.MemberAuto.ToString()), int.Parse(enmembermastercontact.MemberNo.ToString()),
+                               enmembermastercontact.HouseNo_P,enmembermastercontact.WardNo_P,enmembermastercontact.Address1_P,enmembermastercontact.Address2_P,enmembermastercontact.Address3_P,enmembermastercontact.City_P,
+                               enmembermastercontact.Phone_R,enmembermastercontact.Phone_O,enmembermastercontact.Phone_M,enmembermastercontact.Phone_1,enmembermastercontact.Phone_2,
+                               enmembermastercontact.Email,enmembermastercontact.Evidance,enmembermastercontact.UserID,enmembermastercontact.EntryDate,Convert.ToDateTime(enmembermastercontact.UpdateDate));
+                    membercont.MemberContAuto = int.Parse(enmembermastercontact.MemberContAuto.ToString());
+                    memberconts.Add(membercont);
                 }
             }
 
-            return allposts;
+            return memberconts;
         }
 
         public void Save(IMemberCont membercont)
         {
-            EnMemberMasterContactDetail post;
+            EnMemberMasterContactDetail upmembercontact;
             if (membercont.MemberContAuto == 0)
             {
                 using (VelvovexEntities ctx = new VelvovexEntities(this.connectionStringCr))
@@ -107,28 +106,28 @@ namespace BRARERIX.Security.BaseManager
                 using (VelvovexEntities ctx1 = new VelvovexEntities(this.connectionStringCr))
                 {
 
-                    post = (from e1 in ctx1.EnMemberMasterContactDetails where e1.MemberContAuto == membercont.MemberContAuto select e1).First();
+                    upmembercontact = (from e1 in ctx1.EnMemberMasterContactDetails where e1.MemberContAuto == membercont.MemberContAuto select e1).First();
 
-                    post.SLNo = membercont.SLNo;
-                    post.MemberContAuto =membercont.MemberContAuto;
-                    post.MemberAuto = membercont.MemberAuto;
-                    post.MemberNo = membercont.MemberNo;
-                    post.HouseNo_P = membercont.HouseNo_P;
-                    post.WardNo_P = membercont.WardNo_P;
-                    post.Address1_P =membercont.Address1_P;
-                    post.Address2_P =membercont.Address2_P;
-                    post.Address3_P =membercont.Address3_P;
-                    post.City_P =membercont.City_P;
-                    post.Phone_R =membercont.Phone_R;
-                    post.Phone_O =membercont.Phone_O;
-                    post.Phone_M =membercont.Phone_M;
-                    post.Phone_1 =membercont.Phone_1;
-                    post.Phone_2 =membercont.Phone_2;
-                    post.Email =membercont.Email;
-                    post.Evidance=membercont.Evidance;
-                    post.UserID =membercont.UserID;
-                    post.EntryDate=membercont.EntryDate;
-                    post.UpdateDate=membercont.UpdateDate;
+                    upmembercontact.SLNo = membercont.SLNo;
+                    upmembercontact.MemberContAuto =membercont.MemberContAuto;
+                    upmembercontact.MemberAuto = membercont.MemberAuto;
+                    upmembercontact.MemberNo = membercont.MemberNo;
+                    upmembercontact.HouseNo_P = membercont.HouseNo_P;
+                    upmembercontact.WardNo_P = membercont.WardNo_P;
+                    upmembercontact.Address1_P =membercont.Address1_P;
+                    upmembercontact.Address2_P =membercont.Address2_P;
+                    upmembercontact.Address3_P =membercont.Address3_P;
+                    upmembercontact.City_P =membercont.City_P;
+                    upmembercontact.Phone_R =membercont.Phone_R;
+                    upmembercontact.Phone_O =membercont.Phone_O;
+                    upmembercontact.Phone_M =membercont.Phone_M;
+                    upmembercontact.Phone_1 =membercont.Phone_1;
+                    upmembercontact.Phone_2 =membercont.Phone_2;
+                    upmembercontact.Email =membercont.Email;
+                    upmembercontact.Evidance=membercont.Evidance;
+                    upmembercontact.UserID =membercont.UserID;
+                    upmembercontact.EntryDate=membercont.EntryDate;
+                    upmembercontact.UpdateDate=membercont.UpdateDate;
 
                     ctx1.SaveChanges();
 

@@ -9,7 +9,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnMemberDataMapper : IMemberDataMapper
     {
         #region "VelvoVexEntity"
-        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private string connectionStringCr = BRARERIXConfig.GetConnectionStringVelvovex();
         private VelvovexEntities ctx;
         public void Delete(IMember member)
         {
@@ -43,41 +43,39 @@ namespace BRARERIX.Security.BaseManager
                     memberList = (from e in ctx.EnMemberMasters where ids.Contains((int)e.MemberAuto) select e).ToList();
                 }
 
-                foreach (EnMemberMaster iuser in memberList)
+                foreach (EnMemberMaster enmember in memberList)
                 {
 
 
-                    long Memberauto;
-                    Memberauto = iuser.MemberAuto;
                     Member member = new Member(
-                        iuser.SLNo,
-                        int.Parse(iuser.MemberAuto.ToString()),
-                        int.Parse(iuser.MemberNo.ToString()),
-                        iuser.MemberName,
-                        iuser.IsNominal,
-                        iuser.HouseNo_R,
-                        iuser.WardNo_R,
-                        iuser.Address1_R,
-                        iuser.Address2_R,
-                        iuser.Address3_R,
-                        iuser.City_R,
-                        iuser.Nomini,
-                        iuser.Relation,
+                        enmember.SLNo,
+                        int.Parse(enmember.MemberAuto.ToString()),
+                        int.Parse(enmember.MemberNo.ToString()),
+                        enmember.MemberName,
+                        enmember.IsNominal,
+                        enmember.HouseNo_R,
+                        enmember.WardNo_R,
+                        enmember.Address1_R,
+                        enmember.Address2_R,
+                        enmember.Address3_R,
+                        enmember.City_R,
+                        enmember.Nomini,
+                        enmember.Relation,
                         null,
-                        iuser.StartDate,
-                        Convert.ToDateTime(iuser.EndDate),
-                        iuser.RecordTypeID,
-                        iuser.RecordStateID,
-                        iuser.MemberPhoto,
-                        Convert.ToDateTime(iuser.BirthDate),
-                        Convert.ToInt32(iuser.Age),
-                        Convert.ToInt32(iuser.Aged),
-                        Convert.ToBoolean(iuser.Gender),
-                        iuser.UserID,
-                        iuser.EntryDate,
-                        Convert.ToDateTime(iuser.UpdateDate));
+                        enmember.StartDate,
+                        Convert.ToDateTime(enmember.EndDate),
+                        enmember.RecordTypeID,
+                        enmember.RecordStateID,
+                        enmember.MemberPhoto,
+                        Convert.ToDateTime(enmember.BirthDate),
+                        Convert.ToInt32(enmember.Age),
+                        Convert.ToInt32(enmember.Aged),
+                        Convert.ToBoolean(enmember.Gender),
+                        enmember.UserID,
+                        enmember.EntryDate,
+                        Convert.ToDateTime(enmember.UpdateDate));
 
-                    member.MemberAuto = int.Parse(Memberauto.ToString());
+                    member.MemberAuto = int.Parse(enmember.MemberAuto.ToString());
 
                     list.Add(member);
                 }
@@ -131,7 +129,7 @@ namespace BRARERIX.Security.BaseManager
                     var updates = from e1 in ctx.EnMemberMasters
                                   where e1.MemberNo == member.MemberNo
                                   select e1;
-                    EnMemberMaster iuser1 = updates.First<EnMemberMaster>();
+                    EnMemberMaster enmember = updates.First<EnMemberMaster>();
                     ctx.sp_InsertMember(member.SLNo,
                                 member.MemberAuto,
                                 member.MemberNo,

@@ -12,7 +12,7 @@ namespace BRARERIX.Security.BaseManager
 {
     public class EnMemberMiscDataMapper : IMemberMiscDataMapper
     {
-        private string connectionStringCr=BRARERIXConfig.GetConnectionStringVelvovex().ToString();
+        private string connectionStringCr=BRARERIXConfig.GetConnectionStringVelvovex();
         private VelvovexEntities ctx;
 
         public void Delete(IMemberMisc membermisc)
@@ -33,7 +33,7 @@ namespace BRARERIX.Security.BaseManager
         public IList<IMemberMisc> GetMemberMiscs(IList<int> ids)
         {
             List<EnMemberMasterMisc> enmembermastermiscs = new List<EnMemberMasterMisc>();
-            List<IMemberMisc> allposts = new List<IMemberMisc>();
+            List<IMemberMisc> membermiscs = new List<IMemberMisc>();
             using (VelvovexEntities entities = new VelvovexEntities(connectionStringCr))
             {
                 
@@ -49,7 +49,6 @@ namespace BRARERIX.Security.BaseManager
 
                 foreach (EnMemberMasterMisc enmembermasterMisc in enmembermastermiscs)
                 {
-                    long tempenmembership = enmembermasterMisc.MemberMiscAuto;
                    
                     EnMemberMaster enmember = (from e in entities.EnMemberMasters
                                             where e.MemberAuto == enmembermasterMisc.MemberAuto
@@ -60,22 +59,22 @@ namespace BRARERIX.Security.BaseManager
                                Convert.ToInt32(enmembermasterMisc.Shares),enmembermasterMisc.FirstDate,Convert.ToInt32(enmembermasterMisc.NoOfFamilyMember),
                               Convert.ToBoolean(enmembermasterMisc.DoNotTakeInsurance),enmembermasterMisc.UserID,enmembermasterMisc.EntryDate,Convert.ToDateTime( enmembermasterMisc.UpdateDate));
 
-                    membermisc.MemberMiscAuto = int.Parse(tempenmembership.ToString());
-                    allposts.Add(membermisc);
+                    membermisc.MemberMiscAuto = int.Parse(enmembermasterMisc.MemberMiscAuto.ToString());
+                    membermiscs.Add(membermisc);
                 }
             }
 
-            return allposts;
+            return membermiscs;
         }
 
         public void Save(IMemberMisc membermisc)
         {
-            EnMemberMasterMisc post;
+            EnMemberMasterMisc upmembermisc;
             if (membermisc.MemberMiscAuto == 0)
             {
                 using (VelvovexEntities ctx = new VelvovexEntities(this.connectionStringCr))
                 {
-                    EnMemberMasterMisc enmember = new EnMemberMasterMisc()
+                    EnMemberMasterMisc enmembermisc = new EnMemberMasterMisc()
                     {
                         SLNo = membermisc.SLNo,
                         MemberMiscAuto = membermisc.MemberMiscAuto,
@@ -89,7 +88,7 @@ namespace BRARERIX.Security.BaseManager
                         EntryDate=membermisc.EntryDate,
                         UpdateDate=membermisc.UpdateDate
                     };
-                    ctx.AddToEnMemberMasterMiscs(enmember);
+                    ctx.AddToEnMemberMasterMiscs(enmembermisc);
                     ctx.SaveChanges();
 
                 }
@@ -102,19 +101,19 @@ namespace BRARERIX.Security.BaseManager
                 using (VelvovexEntities ctx1 = new VelvovexEntities(this.connectionStringCr))
                 {
 
-                    post = (from e1 in ctx1.EnMemberMasterMiscs where e1.MemberMiscAuto == membermisc.MemberMiscAuto select e1).First();
+                    upmembermisc = (from e1 in ctx1.EnMemberMasterMiscs where e1.MemberMiscAuto == membermisc.MemberMiscAuto select e1).First();
 
-                    post.SLNo = membermisc.SLNo;
-                    post.MemberMiscAuto = membermisc.MemberMiscAuto;
-                    post.MemberAuto = membermisc.MemberAuto;
-                    post.MemberNo = membermisc.MemberNo;
-                    post.Shares = membermisc.Shares;
-                    post.FirstDate =membermisc.FirstDate;
-                    post.NoOfFamilyMember =membermisc.NoOfFamilyMember;
-                    post.DoNotTakeInsurance =membermisc.DoNotTakeInsurance;
-                    post.UserID =membermisc.UserID;
-                    post.EntryDate=membermisc.EntryDate;
-                    post.UpdateDate=membermisc.UpdateDate;
+                    upmembermisc.SLNo = membermisc.SLNo;
+                    upmembermisc.MemberMiscAuto = membermisc.MemberMiscAuto;
+                    upmembermisc.MemberAuto = membermisc.MemberAuto;
+                    upmembermisc.MemberNo = membermisc.MemberNo;
+                    upmembermisc.Shares = membermisc.Shares;
+                    upmembermisc.FirstDate =membermisc.FirstDate;
+                    upmembermisc.NoOfFamilyMember =membermisc.NoOfFamilyMember;
+                    upmembermisc.DoNotTakeInsurance =membermisc.DoNotTakeInsurance;
+                    upmembermisc.UserID =membermisc.UserID;
+                    upmembermisc.EntryDate=membermisc.EntryDate;
+                    upmembermisc.UpdateDate=membermisc.UpdateDate;
 
                     ctx1.SaveChanges();
 

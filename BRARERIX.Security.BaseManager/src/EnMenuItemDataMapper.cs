@@ -9,7 +9,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnMenuItemDataMapper : IMenuItemDataMapper
     {
         CalvitixEntities ctx;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
         public void Delete(BRARERIX.Security.BaseType.IMenuItem menuitem)
         {
             using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
@@ -37,18 +37,16 @@ namespace BRARERIX.Security.BaseManager
                     
                 }
 
-                int i = tempMenu.Count;
                 foreach (var entity in menu)
                 {
-                    int iroleid = entity.MenuID;
-                    BRARERIX.Security.Base.MenuItem t1menu = new BRARERIX.Security.Base.MenuItem(entity.MenuID, 
+                    BRARERIX.Security.Base.MenuItem menuitem = new BRARERIX.Security.Base.MenuItem(entity.MenuID, 
                                                                                     entity.MenuCaption, 
                                                                                     entity.Controller, 
                                                                                     entity.Action, 
                                                                                     Convert.ToInt32(entity.OperationID)
                                                                                     );
-                    t1menu.MenuID = iroleid;
-                    tempMenu.Add(t1menu);
+                    menuitem.MenuID = entity.MenuID;
+                    tempMenu.Add(menuitem);
                     ctx.spGetChildList(entity.MenuID);
 
                 }
@@ -62,7 +60,7 @@ namespace BRARERIX.Security.BaseManager
             {
                 using (CalvitixEntities ctx = new CalvitixEntities(connectionString))                            
                 {
-                    EnMenu Enuser = new EnMenu
+                    EnMenu Enmenu = new EnMenu
                     {
                         MenuID = menuitem.MenuID,
                         MenuCaption = menuitem.MenuCaption,
@@ -70,7 +68,7 @@ namespace BRARERIX.Security.BaseManager
                         Action = menuitem.Action,
                         OperationID = menuitem.OperationID
                     };
-                    ctx.AddToEnMenus(Enuser);
+                    ctx.AddToEnMenus(Enmenu);
                     ctx.SaveChanges();
                 }
             }
@@ -79,12 +77,12 @@ namespace BRARERIX.Security.BaseManager
                 using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
                 
                 {
-                    EnMenu Enuser = ctx.EnMenus.Where(e1 => e1.MenuID == menuitem.MenuID).First();
-                    Enuser.MenuID = menuitem.MenuID;
-                    Enuser.MenuCaption = menuitem.MenuCaption;
-                    Enuser.Controller = menuitem.Controller;
-                    Enuser.Action = menuitem.Action;
-                    Enuser.OperationID = menuitem.OperationID;
+                    EnMenu Enmenu = ctx.EnMenus.Where(e1 => e1.MenuID == menuitem.MenuID).First();
+                    Enmenu.MenuID = menuitem.MenuID;
+                    Enmenu.MenuCaption = menuitem.MenuCaption;
+                    Enmenu.Controller = menuitem.Controller;
+                    Enmenu.Action = menuitem.Action;
+                    Enmenu.OperationID = menuitem.OperationID;
                     ctx.SaveChanges();
                 }
 

@@ -7,7 +7,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnOperationDataMapper : BRARERIX.Security.BaseType.IOperationDataMapper
     {
         private CalvitixEntities ctx = null;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
    
 
         public void Delete(BRARERIX.Security.BaseType.IOperation operation)
@@ -41,9 +41,8 @@ namespace BRARERIX.Security.BaseManager
                 foreach (EnOperation eop in eops)
                 {
 
-                    int optid = eop.OperationID;
                     BRARERIX.Security.Base.Operation op = new BRARERIX.Security.Base.Operation(eop.OperationID, eop.OperationName, eop.ControllerName, eop.OperationStateID, eop.RecordTypeID, Convert.ToInt32(eop.ClientTypeID), Convert.ToInt32(eop.ModeuleID));
-                    op.OperationID = optid;
+                    op.OperationID = eop.OperationID;
                     ops.Add(op);
 
                 }

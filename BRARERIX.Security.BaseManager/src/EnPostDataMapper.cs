@@ -10,7 +10,7 @@ namespace BRARERIX.Security.BaseManager
 {
     public class EnPostDataMapper : IPostDataMapper
     {
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
         private CalvitixEntities ctx;
         #region IPostDataMapper Members
 
@@ -28,33 +28,31 @@ namespace BRARERIX.Security.BaseManager
 
         public IList<IPost> GetPosts(IList<int> ids)
         {
-            List<EnPost> residents = new List<EnPost>();
-           List<IPost> getres = new List<IPost>();
+            List<EnPost> posts = new List<EnPost>();
+           List<IPost> temppost = new List<IPost>();
            using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
            {
                if (ids == null)
                {
-                   residents = (from roles in ctx.EnPosts select roles).ToList();
+                   posts = (from e in ctx.EnPosts select e).ToList();
                }
                else
                {
 
-                   residents = (from roles in ctx.EnPosts where ids.Contains(roles.PostID) select roles).ToList();
+                   posts = (from e in ctx.EnPosts where ids.Contains(e.PostID) select e).ToList();
 
                }
-               int reslcount = getres.Count;
-               foreach (EnPost res in residents)
+               foreach (EnPost enpost in posts)
                {
-                   int checkroleid = res.PostID;
                    
 
-                   BRARERIX.Security.Base.Post f = new Security.Base.Post(res.PostID, res.PostName,res.DefaultRoleID, res.IsActive);
-                   f.PostID = checkroleid;
-                   getres.Add(f);
+                   BRARERIX.Security.Base.Post post = new Security.Base.Post(enpost.PostID, enpost.PostName,enpost.DefaultRoleID, enpost.IsActive);
+                   post.PostID = enpost.PostID;
+                   temppost.Add(post);
                    
                } 
            }
-           return getres;
+           return temppost;
         }
 
         public void Save(IPost post)
@@ -63,14 +61,14 @@ namespace BRARERIX.Security.BaseManager
             {
                 using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
                 {
-                    EnPost role2 = new EnPost();
-                    role2.PostName = post.PostName;
-                    role2.DefaultRoleID = post.DefaultRoleID;
-                    role2.IsActive = post.IsActive;
+                    EnPost enpost = new EnPost();
+                    enpost.PostName = post.PostName;
+                    enpost.DefaultRoleID = post.DefaultRoleID;
+                    enpost.IsActive = post.IsActive;
                   
                    
 
-                    ctx.AddToEnPosts(role2);
+                    ctx.AddToEnPosts(enpost);
                     ctx.SaveChanges();
                 }
             }
@@ -78,11 +76,11 @@ namespace BRARERIX.Security.BaseManager
             {
                 using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
                 {
-                    EnPost existingrole = ctx.EnPosts.Where(e1 => e1.PostID == post.PostID).First();
-                    existingrole.PostID = post.PostID;
-                    existingrole.PostName = post.PostName;
-                    existingrole.DefaultRoleID = post.DefaultRoleID;
-                    existingrole.IsActive = post.IsActive;
+                    EnPost enpost = ctx.EnPosts.Where(e1 => e1.PostID == post.PostID).First();
+                    enpost.PostID = post.PostID;
+                    enpost.PostName = post.PostName;
+                    enpost.DefaultRoleID = post.DefaultRoleID;
+                    enpost.IsActive = post.IsActive;
 
 
                     

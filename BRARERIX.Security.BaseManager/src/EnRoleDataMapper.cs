@@ -9,7 +9,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnRoleDataMapper : IRoleDataMapper
     {
         CalvitixEntities ctx;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
         public void Delete(BRARERIX.Security.BaseType.IRole role)
         {
             using  (CalvitixEntities ctx = new CalvitixEntities(connectionString))
@@ -38,13 +38,11 @@ namespace BRARERIX.Security.BaseManager
                     roles = ctx.EnRoles.Where(e => ids.Contains(e.RoleID)).ToList();
                 }
 
-                int i = temprole.Count;
                 foreach (var entity in roles)
                 {
-                    int iroleid = entity.RoleID;
-                    BRARERIX.Security.Base.Role t1role = new BRARERIX.Security.Base.Role(entity.RoleID, entity.RoleName, entity.RoleGroupID, entity.IsActive);
-                    t1role.RoleID = iroleid;
-                    temprole.Add(t1role);
+                    BRARERIX.Security.Base.Role role = new BRARERIX.Security.Base.Role(entity.RoleID, entity.RoleName, entity.RoleGroupID, entity.IsActive);
+                    role.RoleID = entity.RoleID;
+                    temprole.Add(role);
                 }
             }
             return temprole;

@@ -9,7 +9,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnRoleOpMappDataMapper : IRoleOpMappDataMapper
     {
         CalvitixEntities ctx;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
 
         public void Delete(BRARERIX.Security.BaseType.IRoleOpMapp roleopmapp)
         {
@@ -41,22 +41,19 @@ namespace BRARERIX.Security.BaseManager
                     roleopmapp = ctx.EnRoleOperationMappings.Where(e => ids.Contains(e.RoleID)).ToList();
                 }
 
-                int i = tempMapp.Count;
                 foreach (var entity in roleopmapp)
                 {
                     EnOperationDataMapper opm = new EnOperationDataMapper();
-                    IList<IOperation> op = new List<IOperation>();
-                    int iroleopideee = entity.RoleOperationID; 
-                    EnOperation OpNames = ctx.EnOperations.Where(e => e.OperationID == entity.OperationID).Single();
-                    RoleOpMapp t1rolemapp = new RoleOpMapp(entity.RoleOperationID, 
+                    EnOperation enoperation = ctx.EnOperations.Where(e => e.OperationID == entity.OperationID).Single();
+                    RoleOpMapp rolemapp = new RoleOpMapp(entity.RoleOperationID, 
                                                                 entity.OperationID, 
-                                                                OpNames.OperationName, 
+                                                                enoperation.OperationName, 
                                                                 entity.RoleID, 
                                                                 entity.AccessTypeSign,
                                                                 entity.ModuleID
                                                                 );
-                    t1rolemapp.RoleOperationID = iroleopideee;
-                    tempMapp.Add(t1rolemapp);
+                    rolemapp.RoleOperationID = entity.RoleOperationID;
+                    tempMapp.Add(rolemapp);
                 }
             }
             return tempMapp;
@@ -85,12 +82,12 @@ namespace BRARERIX.Security.BaseManager
                 using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
                 
                 {
-                    EnRoleOperationMapping Enrole = ctx.EnRoleOperationMappings.Where(e1 => e1.RoleOperationID == roleopmapp.RoleOperationID).First();
-                    Enrole.RoleOperationID = roleopmapp.RoleOperationID;
-                    Enrole.OperationID= roleopmapp.OperationID;
-                    Enrole.RoleID = roleopmapp.RoleID;
-                    Enrole.AccessTypeSign = roleopmapp.AccessTypeSign;
-                    Enrole.ModuleID = roleopmapp.ModuleID;
+                    EnRoleOperationMapping EnRoleMapp = ctx.EnRoleOperationMappings.Where(e1 => e1.RoleOperationID == roleopmapp.RoleOperationID).First();
+                    EnRoleMapp.RoleOperationID = roleopmapp.RoleOperationID;
+                    EnRoleMapp.OperationID= roleopmapp.OperationID;
+                    EnRoleMapp.RoleID = roleopmapp.RoleID;
+                    EnRoleMapp.AccessTypeSign = roleopmapp.AccessTypeSign;
+                    EnRoleMapp.ModuleID = roleopmapp.ModuleID;
                     ctx.SaveChanges();
                 }
 

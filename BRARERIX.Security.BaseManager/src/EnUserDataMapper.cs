@@ -9,7 +9,7 @@ namespace BRARERIX.Security.BaseManager
     public class EnUserDataMapper : IUserDataMapper
     {
         CalvitixEntities ctx;
-        private string connectionString = BRARERIXConfig.GetConnectionString().ToString();
+        private string connectionString = BRARERIXConfig.GetConnectionString();
         public void Delete(BRARERIX.Security.BaseType.IUser user)
         {
             using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
@@ -38,11 +38,9 @@ namespace BRARERIX.Security.BaseManager
                     users = ctx.EnUsers.Where(e => ids.Contains(e.UserID)).ToList();
                 }
 
-                int i = tempuser.Count;
                 foreach (var entity in users)
                 {
-                    int iroleid = entity.UserID;
-                    BRARERIX.Security.Base.User t1user = new BRARERIX.Security.Base.User(entity.UserID, 
+                    BRARERIX.Security.Base.User user = new BRARERIX.Security.Base.User(entity.UserID, 
                                                                                 entity.Title, 
                                                                                 entity.FirstName, 
                                                                                 entity.MiddleName, 
@@ -58,8 +56,8 @@ namespace BRARERIX.Security.BaseManager
                                                                                 entity.LastPasswordChagedDate,
                                                                                 entity.PostID
                                                                                 );
-                    t1user.UserID = iroleid;
-                    tempuser.Add(t1user);
+                    user.UserID = entity.UserID;
+                    tempuser.Add(user);
                 }
             }
             return tempuser;
@@ -127,8 +125,8 @@ namespace BRARERIX.Security.BaseManager
             bool output = false;
             using (CalvitixEntities ctx = new CalvitixEntities(connectionString))
             {
-                EnUser duplicatetitle = ctx.EnUsers.Where(e1 => e1.UserID == user.UserID && e1.Title.Trim() == strtitle && e1.Password == strPassword).FirstOrDefault();
-                if (duplicatetitle != null && duplicatetitle.Email != null && duplicatetitle.Email != "")
+                EnUser enuser = ctx.EnUsers.Where(e1 => e1.UserID == user.UserID && e1.Title.Trim() == strtitle && e1.Password == strPassword).FirstOrDefault();
+                if (enuser != null && enuser.Email != null && enuser.Email != "")
                 {
                     output = true;
                 }
