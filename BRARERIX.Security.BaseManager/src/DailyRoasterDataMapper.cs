@@ -9,66 +9,66 @@ namespace BRARERIX.Security.BaseManager
 {
     public class DailyRoasterDataMapper: IDailyRoasterDataMapper
     {
-        private static SortedList<int, DailyRoaster> posts = new SortedList<int, DailyRoaster>();
+        private static SortedList<int, DailyRoaster> dailyroasters = new SortedList<int, DailyRoaster>();
 
         //Note: DBMS will assign the actual key in actual database
         private static int nextIndex = 1;
 
         public void Delete(IDailyRoaster dailyroaster)
         {
-            posts.Remove(dailyroaster.DailyRoasterID);
+            dailyroasters.Remove(dailyroaster.DailyRoasterID);
         }
 
         public IList<IDailyRoaster> GetDailyRoasters(IList<int> ids)
         {
-            List<IDailyRoaster> allposts = new List<IDailyRoaster>();
+            List<IDailyRoaster> alldailyroasters = new List<IDailyRoaster>();
             if (ids == null)
             {
-                foreach (KeyValuePair<int, DailyRoaster> kvp in posts)
+                foreach (KeyValuePair<int, DailyRoaster> kvp in dailyroasters)
                 {
-                    allposts.Add(kvp.Value);
+                    alldailyroasters.Add(kvp.Value);
                 }
-                return allposts;
+                return alldailyroasters;
             }
             else
             {
                 foreach (int id in ids)
                 {
-                    foreach (KeyValuePair<int, DailyRoaster> kvp in posts)
+                    foreach (KeyValuePair<int, DailyRoaster> kvp in dailyroasters)
                     {
                         if (kvp.Key == id)
                         {
-                            allposts.Add(kvp.Value);
+                            alldailyroasters.Add(kvp.Value);
                         }
                     }
                 }
             }
 
-            return allposts;
+            return alldailyroasters;
         }
 
         public void Save(IDailyRoaster dailyroaster)
         {
-            DailyRoaster post = null;
+            DailyRoaster tempdailyroaster = null;
 
-            bool isPostAvailable = posts.TryGetValue(dailyroaster.DailyRoasterID, out post);
-            if (!isPostAvailable)
+            bool isDailyRoasterAvailable = dailyroasters.TryGetValue(dailyroaster.DailyRoasterID, out tempdailyroaster);
+            if (!isDailyRoasterAvailable)
             {
-                post = new DailyRoaster(dailyroaster.DailyRoasterID, dailyroaster.DailyRoasterDate, dailyroaster.PostID, dailyroaster.RoleID, dailyroaster.UserID,dailyroaster.OperationOnDate,dailyroaster.OperationByUserID,dailyroaster.details);
+                tempdailyroaster = new DailyRoaster(dailyroaster.DailyRoasterID, dailyroaster.DailyRoasterDate, dailyroaster.PostID, dailyroaster.RoleID, dailyroaster.UserID,dailyroaster.OperationOnDate,dailyroaster.OperationByUserID,dailyroaster.details);
 
-                post.DailyRoasterID = nextIndex;
-                posts.Add(nextIndex, post);
+                tempdailyroaster.DailyRoasterID = nextIndex;
+                dailyroasters.Add(nextIndex, tempdailyroaster);
                 nextIndex++;
                 return;
             }
 
-            post.DailyRoasterDate = dailyroaster.DailyRoasterDate;
-            post.PostID = dailyroaster.PostID;
-            post.RoleID =dailyroaster.RoleID;
-            post.UserID = dailyroaster.UserID;
-            post.OperationOnDate = dailyroaster.OperationOnDate;
-            post.OperationByUserID = dailyroaster.OperationByUserID;
-            post.details = dailyroaster.details;
+            tempdailyroaster.DailyRoasterDate = dailyroaster.DailyRoasterDate;
+            tempdailyroaster.PostID = dailyroaster.PostID;
+            tempdailyroaster.RoleID =dailyroaster.RoleID;
+            tempdailyroaster.UserID = dailyroaster.UserID;
+            tempdailyroaster.OperationOnDate = dailyroaster.OperationOnDate;
+            tempdailyroaster.OperationByUserID = dailyroaster.OperationByUserID;
+            tempdailyroaster.details = dailyroaster.details;
         }
     }
 }

@@ -18,12 +18,12 @@ namespace BRARERIX.Security.BaseManager
 
         public IList<IEvidance> GetEvidances(IList<int> ids)
         {
-            List<IEvidance> terms = new List<IEvidance>();
+            List<IEvidance> allevidances = new List<IEvidance>();
             if (ids == null)
             {
                 foreach (var entry in evidances)
                 {
-                    terms.Add(entry.Value);
+                    allevidances.Add(entry.Value);
                 }
             }
             else
@@ -34,12 +34,12 @@ namespace BRARERIX.Security.BaseManager
                     {
                         if (entry.Key == id)
                         {
-                            terms.Add(entry.Value);
+                            allevidances.Add(entry.Value);
                         }
                     }
                 }
             }
-            return terms;
+            return allevidances;
         }
 
         public void Save(IEvidance evidance)

@@ -10,13 +10,13 @@ namespace BRARERIX.Security.BaseManager
     public class MemberContDataMapper : IMemberContDataMapper
     {
         #region implementation
-        static SortedList<int, MemberCont> members = new SortedList<int, MemberCont>();
+        static SortedList<int, MemberCont> memberconts = new SortedList<int, MemberCont>();
 
         static int nextIndex = 1;
 
         public void Delete(IMemberCont membercont)
         {
-            members.Remove(membercont.MemberContAuto);
+            memberconts.Remove(membercont.MemberContAuto);
         }
 
         public IList<IMemberCont> GetMemberConts(IList<int> ids)
@@ -24,7 +24,7 @@ namespace BRARERIX.Security.BaseManager
             List<IMemberCont> result = new List<IMemberCont>();
             if (ids == null)
             {
-                foreach (KeyValuePair<int, MemberCont> pair in members)
+                foreach (KeyValuePair<int, MemberCont> pair in memberconts)
                 {
                     result.Add(pair.Value);
                 }
@@ -34,7 +34,7 @@ namespace BRARERIX.Security.BaseManager
 
                 foreach (int id in ids)
                 {
-                    foreach (KeyValuePair<int, MemberCont> pair in members)
+                    foreach (KeyValuePair<int, MemberCont> pair in memberconts)
                     {
                         if (pair.Key == id)
                         {
@@ -50,7 +50,7 @@ namespace BRARERIX.Security.BaseManager
         public void Save(IMemberCont membercont)
         {
             MemberCont dbMemberCont = null;
-            bool exist = members.TryGetValue(membercont.MemberContAuto, out dbMemberCont);
+            bool exist = memberconts.TryGetValue(membercont.MemberContAuto, out dbMemberCont);
             if (!exist)
             {
 
@@ -61,7 +61,7 @@ namespace BRARERIX.Security.BaseManager
                 
                 dbMemberCont.MemberContAuto = nextIndex;
 
-                    members.Add(nextIndex, dbMemberCont);
+                    memberconts.Add(nextIndex, dbMemberCont);
                     nextIndex++;
                 }
                 else

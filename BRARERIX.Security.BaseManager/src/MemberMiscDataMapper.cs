@@ -10,13 +10,13 @@ namespace BRARERIX.Security.BaseManager
     public class MemberMiscDataMapper : IMemberMiscDataMapper
     {
         #region implementation
-        static SortedList<int, MemberMisc> members = new SortedList<int, MemberMisc>();
+        static SortedList<int, MemberMisc> membermiscs = new SortedList<int, MemberMisc>();
 
         static int nextIndex = 1;
 
         public void Delete(IMemberMisc membermisc)
         {
-            members.Remove(membermisc.MemberMiscAuto);
+            membermiscs.Remove(membermisc.MemberMiscAuto);
         }
 
         public IList<IMemberMisc> GetMemberMiscs(IList<int> ids)
@@ -24,7 +24,7 @@ namespace BRARERIX.Security.BaseManager
             List<IMemberMisc> result = new List<IMemberMisc>();
             if (ids == null)
             {
-                foreach (KeyValuePair<int, MemberMisc> pair in members)
+                foreach (KeyValuePair<int, MemberMisc> pair in membermiscs)
                 {
                     result.Add(pair.Value);
                 }
@@ -34,7 +34,7 @@ namespace BRARERIX.Security.BaseManager
 
                 foreach (int id in ids)
                 {
-                    foreach (KeyValuePair<int, MemberMisc> pair in members)
+                    foreach (KeyValuePair<int, MemberMisc> pair in membermiscs)
                     {
                         if (pair.Key == id)
                         {
@@ -50,17 +50,17 @@ namespace BRARERIX.Security.BaseManager
         public void Save(IMemberMisc membermisc)
         {
             MemberMisc dbMemberMisc = null;
-            bool exist = members.TryGetValue(membermisc.MemberMiscAuto, out dbMemberMisc);
+            bool exist = membermiscs.TryGetValue(membermisc.MemberMiscAuto, out dbMemberMisc);
             if (!exist)
             {
 
-                dbMemberMisc = new MemberMisc(membermisc.SLNo, membermisc.MemberMiscAuto, membermisc.MemberAuto, int.Parse(membermisc.MemberNo.ToString()),
-                    membermisc.MemberName, int.Parse(membermisc.Shares.ToString()), membermisc.FirstDate, membermisc.NoOfFamilyMember,
+                dbMemberMisc = new MemberMisc(membermisc.SLNo, membermisc.MemberMiscAuto, membermisc.MemberAuto, membermisc.MemberNo,
+                    membermisc.MemberName, membermisc.Shares, membermisc.FirstDate, membermisc.NoOfFamilyMember,
                     membermisc.DoNotTakeInsurance, membermisc.UserID, membermisc.EntryDate, membermisc.UpdateDate);
                 
                     dbMemberMisc.MemberMiscAuto = nextIndex;
 
-                    members.Add(nextIndex, dbMemberMisc);
+                    membermiscs.Add(nextIndex, dbMemberMisc);
                     nextIndex++;
                 }
                 else

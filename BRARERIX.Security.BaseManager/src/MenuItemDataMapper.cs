@@ -10,63 +10,63 @@ namespace BRARERIX.Security.BaseManager
 {
     public class MenuItemDataMapper: IMenuItemDataMapper
     {
-        private static SortedList<int, MenuItem> posts = new SortedList<int, MenuItem>();
+        private static SortedList<int, MenuItem> menuitems = new SortedList<int, MenuItem>();
 
         //Note: DBMS will assign the actual key in actual database
         private static int nextIndex = 1;
 
         public void Delete(IMenuItem menuitem)
         {
-            posts.Remove(menuitem.MenuID);
+            menuitems.Remove(menuitem.MenuID);
         }
 
         public IList<IMenuItem> GetMenuItems(IList<int> ids)
         {
-            List<IMenuItem> allposts = new List<IMenuItem>();
+            List<IMenuItem> allmenuitems = new List<IMenuItem>();
             if (ids == null)
             {
-                foreach (KeyValuePair<int, MenuItem> kvp in posts)
+                foreach (KeyValuePair<int, MenuItem> kvp in menuitems)
                 {
-                    allposts.Add(kvp.Value);
+                    allmenuitems.Add(kvp.Value);
                 }
-                return allposts;
+                return allmenuitems;
             }
             else
             {
                 foreach (int id in ids)
                 {
-                    foreach (KeyValuePair<int, MenuItem> kvp in posts)
+                    foreach (KeyValuePair<int, MenuItem> kvp in menuitems)
                     {
                         if (kvp.Key == id)
                         {
-                            allposts.Add(kvp.Value);
+                            allmenuitems.Add(kvp.Value);
                         }
                     }
                 }
             }
 
-            return allposts;
+            return allmenuitems;
         }
 
         public void Save(IMenuItem menuitem)
         {
-            MenuItem post = null;
+            MenuItem tempmenuitem = null;
 
-            bool isPostAvailable = posts.TryGetValue(menuitem.MenuID, out post);
-            if (!isPostAvailable)
+            bool isMenuItemAvailable = menuitems.TryGetValue(menuitem.MenuID, out tempmenuitem);
+            if (!isMenuItemAvailable)
             {
-                post = new MenuItem(menuitem.MenuID, menuitem.MenuCaption, menuitem.Controller, menuitem.Action, menuitem.OperationID);
+                tempmenuitem = new MenuItem(menuitem.MenuID, menuitem.MenuCaption, menuitem.Controller, menuitem.Action, menuitem.OperationID);
 
-                post.MenuID = nextIndex;
-                posts.Add(nextIndex, post);
+                tempmenuitem.MenuID = nextIndex;
+                menuitems.Add(nextIndex, tempmenuitem);
                 nextIndex++;
                 return;
             }
 
-            post.MenuCaption = menuitem.MenuCaption;
-            post.Controller = menuitem.Controller;
-            post.Action =menuitem.Action;
-            post.OperationID = menuitem.OperationID;
+            tempmenuitem.MenuCaption = menuitem.MenuCaption;
+            tempmenuitem.Controller = menuitem.Controller;
+            tempmenuitem.Action =menuitem.Action;
+            tempmenuitem.OperationID = menuitem.OperationID;
         }
     }
 }

@@ -26,11 +26,11 @@ namespace BRARERIX.Security.BaseManager
             }
             else
             {
-                foreach(int r in ids)
+                foreach(int id in ids)
                 {
                     foreach(KeyValuePair<int ,Operation> kv in operations)
                     {
-                        if(kv.Key==r)
+                        if(kv.Key==id)
                         {
                             list.Add(kv.Value);
                         }
@@ -42,25 +42,25 @@ namespace BRARERIX.Security.BaseManager
 
         public void Save(IOperation operation)
         {
-            Operation r= null;
+            Operation tempOperation= null;
 
-            bool isPresent = operations.TryGetValue(operation.OperationID, out r);
+            bool isPresent = operations.TryGetValue(operation.OperationID, out tempOperation);
             if(isPresent == false)
             {
-                r = new Operation(operation.OperationID, operation.OperationName,operation.ControllerName, operation.OperationStateID,
+                tempOperation = new Operation(operation.OperationID, operation.OperationName,operation.ControllerName, operation.OperationStateID,
                     operation.RecordTypeID, operation.ClientTypeID, operation.ModuleID);
-                r.OperationID = nextIndex;
-                operations.Add(nextIndex, r);
+                tempOperation.OperationID = nextIndex;
+                operations.Add(nextIndex, tempOperation);
                 nextIndex++;
             }
             else
             {
-                r.OperationName = operation .OperationName;
-                r.ControllerName = operation.ControllerName;
-                r.OperationStateID = operation.OperationStateID;
-                r.RecordTypeID = operation.RecordTypeID;
-                r.ClientTypeID = operation.ClientTypeID;
-                r.ModuleID = operation.ModuleID;
+                tempOperation.OperationName = operation .OperationName;
+                tempOperation.ControllerName = operation.ControllerName;
+                tempOperation.OperationStateID = operation.OperationStateID;
+                tempOperation.RecordTypeID = operation.RecordTypeID;
+                tempOperation.ClientTypeID = operation.ClientTypeID;
+                tempOperation.ModuleID = operation.ModuleID;
             }
         }
     }

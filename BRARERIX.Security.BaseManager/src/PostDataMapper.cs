@@ -18,12 +18,12 @@ namespace BRARERIX.Security.BaseManager
 
         public IList<IPost> GetPosts(IList<int> ids)
         {
-            List<IPost> terms = new List<IPost>();
+            List<IPost> allposts = new List<IPost>();
             if (ids == null)
             {
                 foreach (var entry in posts)
                 {
-                    terms.Add(entry.Value);
+                    allposts.Add(entry.Value);
                 }
             }
             else
@@ -34,12 +34,12 @@ namespace BRARERIX.Security.BaseManager
                     {
                         if (entry.Key == id)
                         {
-                            terms.Add(entry.Value);
+                            allposts.Add(entry.Value);
                         }
                     }
                 }
             }
-            return terms;
+            return allposts;
         }
 
         public void Save(IPost post)

@@ -51,7 +51,7 @@ namespace BRARERIX.Security.BaseManager
             {
                 tempRole = new Role(role.RoleID, role.RoleName, role.RoleGroupID, role.IsActive);
                 tempRole.RoleID = RoleDataMapper.nextIndex;
-                RoleDataMapper.roles.Add(RoleDataMapper.nextIndex, (Role)tempRole);
+                RoleDataMapper.roles.Add(RoleDataMapper.nextIndex, tempRole);
                 RoleDataMapper.nextIndex++;
             }
             else

@@ -6,62 +6,62 @@ namespace BRARERIX.Security.BaseManager
 
     public class RoleOpMappDataMapper : IRoleOpMappDataMapper
     {
-        private static SortedList<int, RoleOpMapp> roles = new SortedList<int, RoleOpMapp>();
+        private static SortedList<int, RoleOpMapp> roleopmapps = new SortedList<int, RoleOpMapp>();
         private static int nextIndex = 1;
 
         public void Delete(BRARERIX.Security.BaseType.IRoleOpMapp roleopmapp)
         {
-            roles.Remove(roleopmapp.RoleOperationID);
+            roleopmapps.Remove(roleopmapp.RoleOperationID);
         }
 
         public System.Collections.Generic.IList<BRARERIX.Security.BaseType.IRoleOpMapp> GetRoleOPMapp(System.Collections.Generic.IList<int> ids)
         {
-            List<IRoleOpMapp> temproles = new List<IRoleOpMapp>();
+            List<IRoleOpMapp> temproleopmapps = new List<IRoleOpMapp>();
             if (ids == null)
             {
-                foreach (KeyValuePair<int, RoleOpMapp> entity in roles)
+                foreach (KeyValuePair<int, RoleOpMapp> entity in roleopmapps)
                 {
-                    temproles.Add(entity.Value);
+                    temproleopmapps.Add(entity.Value);
                 }
             }
             else
             {
                 foreach (int id in ids)
                 {
-                    foreach (KeyValuePair<int, RoleOpMapp> entity in roles)
+                    foreach (KeyValuePair<int, RoleOpMapp> entity in roleopmapps)
                     {
                         if (entity.Value.RoleID == id)
                         {
-                            temproles.Add(entity.Value);
+                            temproleopmapps.Add(entity.Value);
                         }
                     }
                 }
             }
-            return temproles;
+            return temproleopmapps;
         }
     
 
         public void Save(BRARERIX.Security.BaseType.IRoleOpMapp roleopmapp)
         {
 
-            RoleOpMapp tempRole = null;
-            bool found = RoleOpMappDataMapper.roles.TryGetValue(roleopmapp.RoleOperationID, out tempRole);
+            RoleOpMapp tempRoleOpMapp = null;
+            bool found = RoleOpMappDataMapper.roleopmapps.TryGetValue(roleopmapp.RoleOperationID, out tempRoleOpMapp);
 
             if (!found)
             {
-                tempRole = new RoleOpMapp(roleopmapp.RoleOperationID, roleopmapp.OperationID, roleopmapp.OperationName, roleopmapp.RoleID, roleopmapp.AccessTypeSign, roleopmapp.ModuleID);
-                tempRole.RoleOperationID = RoleOpMappDataMapper.nextIndex;
-                RoleOpMappDataMapper.roles.Add(RoleOpMappDataMapper.nextIndex, (RoleOpMapp)tempRole);
+                tempRoleOpMapp = new RoleOpMapp(roleopmapp.RoleOperationID, roleopmapp.OperationID, roleopmapp.OperationName, roleopmapp.RoleID, roleopmapp.AccessTypeSign, roleopmapp.ModuleID);
+                tempRoleOpMapp.RoleOperationID = RoleOpMappDataMapper.nextIndex;
+                RoleOpMappDataMapper.roleopmapps.Add(RoleOpMappDataMapper.nextIndex, tempRoleOpMapp);
                 RoleOpMappDataMapper.nextIndex++;
             }
             else
             {
-                tempRole.RoleOperationID= roleopmapp.RoleOperationID;
-                tempRole.OperationID = roleopmapp.OperationID;
-                tempRole.OperationName = roleopmapp.OperationName;
-                tempRole.RoleID = roleopmapp.RoleID;
-                tempRole.AccessTypeSign = roleopmapp.AccessTypeSign;
-                tempRole.ModuleID= roleopmapp.ModuleID;
+                tempRoleOpMapp.RoleOperationID= roleopmapp.RoleOperationID;
+                tempRoleOpMapp.OperationID = roleopmapp.OperationID;
+                tempRoleOpMapp.OperationName = roleopmapp.OperationName;
+                tempRoleOpMapp.RoleID = roleopmapp.RoleID;
+                tempRoleOpMapp.AccessTypeSign = roleopmapp.AccessTypeSign;
+                tempRoleOpMapp.ModuleID= roleopmapp.ModuleID;
             }
         }
     }

@@ -16,12 +16,12 @@ namespace BRARERIX.Security.BaseManager
 
         public System.Collections.Generic.IList<BRARERIX.Security.BaseType.IUser> GetUsers(System.Collections.Generic.IList<int> ids)
         {
-            List<IUser> temproles = new List<IUser>();
+            List<IUser> tempusers = new List<IUser>();
             if (ids == null)
             {
                 foreach (KeyValuePair<int, User> entity in users)
                 {
-                    temproles.Add(entity.Value);
+                    tempusers.Add(entity.Value);
                 }
             }
             else
@@ -32,12 +32,12 @@ namespace BRARERIX.Security.BaseManager
                     {
                         if (entity.Key == id)
                         {
-                            temproles.Add(entity.Value);
+                            tempusers.Add(entity.Value);
                         }
                     }
                 }
             }
-            return temproles;
+            return tempusers;
         }
 
         public void Save(BRARERIX.Security.BaseType.IUser user)
@@ -64,7 +64,7 @@ namespace BRARERIX.Security.BaseManager
                                             user.PostID);
                 
                 tempUser.UserID = UserDataMapper.nextIndex;
-                UserDataMapper.users.Add(UserDataMapper.nextIndex, (User)tempUser);
+                UserDataMapper.users.Add(UserDataMapper.nextIndex, tempUser);
                 UserDataMapper.nextIndex++;
             }
             else
