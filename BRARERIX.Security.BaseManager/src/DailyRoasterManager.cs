@@ -36,24 +36,24 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "DailyRoasterId";
             criteria.Operand = id;
 
-            IList<IDailyRoaster> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IDailyRoaster> dailyroasters = cr.Query(criteria);
+            if (dailyroasters == null)
                 return null;
 
-            return authors[0];
+            return dailyroasters[0];
         }
 
-        public IDailyRoaster GetDailyRoaster(DateTime name)
+        public IDailyRoaster GetDailyRoaster(DateTime date)
         {
             Criteria criteria = new Criteria();
             criteria.Operator = "DailyRoasterDate";
-            criteria.Operand = name;
+            criteria.Operand = date;
 
-            IList<IDailyRoaster> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IDailyRoaster> dailyroasters = cr.Query(criteria);
+            if (dailyroasters == null)
                 return null;
 
-            return authors[0];
+            return dailyroasters[0];
         }
 
         public IList<IDailyRoaster> GetDailyRoasters()
@@ -62,8 +62,8 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "All";
             criteria.Operand = null;
 
-            IList<IDailyRoaster> authors = cr.Query(criteria);
-            return authors;
+            IList<IDailyRoaster> dailyroasters = cr.Query(criteria);
+            return dailyroasters;
         }
 
         public void RemoveDailyRoaster(IDailyRoaster dailyroaster)

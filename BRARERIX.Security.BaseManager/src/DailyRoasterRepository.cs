@@ -16,12 +16,12 @@ namespace BRARERIX.Security.BaseManager
 
         public IList<IDailyRoaster> Query(Criteria criteria)
         {
-            IList<IDailyRoaster> temRoaster = null;
+            IList<IDailyRoaster> dailyroasters = null;
 
             if (criteria.Operator == "All")
             {
-                temRoaster = this.dm.GetDailyRoasters(null);
-                return temRoaster;
+                dailyroasters = this.dm.GetDailyRoasters(null);
+                return dailyroasters;
             }
             else if (criteria.Operator == "DailyRoasterId")
             {
@@ -29,25 +29,25 @@ namespace BRARERIX.Security.BaseManager
                 int id = (int)criteria.Operand;
 
                 ids.Add(id);
-                temRoaster = this.dm.GetDailyRoasters(ids);
-                if (temRoaster.Count == 0)
+                dailyroasters = this.dm.GetDailyRoasters(ids);
+                if (dailyroasters.Count == 0)
                 {
                     return null;
                 }
                 else
                 {
-                    return temRoaster;
+                    return dailyroasters;
                 }
             }
             else if (criteria.Operator == "DailyRoasterDate")
             {
                 DateTime date = (DateTime)criteria.Operand;
-                foreach (IDailyRoaster u in this.dm.GetDailyRoasters(null))
-                    if (u.DailyRoasterDate == date)
+                foreach (IDailyRoaster dailyroaster in this.dm.GetDailyRoasters(null))
+                    if (dailyroaster.DailyRoasterDate == date)
                     {
-                        temRoaster = new List<IDailyRoaster>();
-                        temRoaster.Add(u);
-                        return temRoaster;
+                        dailyroasters = new List<IDailyRoaster>();
+                        dailyroasters.Add(dailyroaster);
+                        return dailyroasters;
                     }
                 return null;
             }

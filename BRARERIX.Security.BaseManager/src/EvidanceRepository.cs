@@ -27,10 +27,10 @@ namespace BRARERIX.Security.BaseManager
 
             if (criteria.Operator == "EvidanceId")
             {
-                List<int> list1 = new List<int>();
+                List<int> ids = new List<int>();
                 int evidanceid = (int)criteria.Operand;
-                list1.Add(evidanceid);
-                list = dm.GetEvidances(list1);
+                ids.Add(evidanceid);
+                list = dm.GetEvidances(ids);
                 if (list.Count == 0)
                     return null;
                 else
@@ -41,11 +41,11 @@ namespace BRARERIX.Security.BaseManager
 
             if (criteria.Operator == "EvidanceName")
             {
-                IList<IEvidance> list1 = dm.GetEvidances(null);
-                if (list1 == null)
+                IList<IEvidance> allevidances = dm.GetEvidances(null);
+                if (allevidances == null)
                     return null;
                 string evidancename = (string)criteria.Operand;
-                foreach (IEvidance  evidance in list1)
+                foreach (IEvidance  evidance in allevidances)
                 {
                     if (evidance.EvidanceName  == evidancename)
                     {

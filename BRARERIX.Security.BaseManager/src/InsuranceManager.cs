@@ -33,10 +33,10 @@ namespace BRARERIX.Security.BaseManager
         /// <returns>IInsurance</returns>
         public IInsurance AddInsurance(string strslno, int intinsuranceid, string strinsurancename, int intuserid, DateTime dtentrydate, DateTime dtupdatedate)
         {
-            Insurance InsuranceVar = new Insurance(strslno,intinsuranceid,strinsurancename,intuserid,dtentrydate,dtupdatedate);
-            this.dm.Save(InsuranceVar);
-            IInsurance rlObject = this.GetInsurance(strinsurancename);
-            return rlObject;
+            Insurance insurance = new Insurance(strslno,intinsuranceid,strinsurancename,intuserid,dtentrydate,dtupdatedate);
+            this.dm.Save(insurance);
+            IInsurance item = this.GetInsurance(strinsurancename);
+            return item;
         }
         /// <summary>
         /// Returns an Insurance object for Particular Id

@@ -45,10 +45,10 @@ namespace BRARERIX.Security.BaseManager
                 IList<IInsurance> tempinsurances = this.dm.GetInsurances(null);
                 if (tempinsurances == null)
                     return null;
-                string temprole = (string)criteria.Operand;
+                string insurancename = (string)criteria.Operand;
                 foreach (IInsurance insurance in tempinsurances)
                 {
-                    if (insurance.InsuranceName == temprole)
+                    if (insurance.InsuranceName == insurancename)
                     {
                         InsuranceList = new List<IInsurance>();
                         InsuranceList.Add(insurance);

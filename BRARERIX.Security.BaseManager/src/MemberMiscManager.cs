@@ -40,24 +40,24 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "MemberMiscAuto";
             criteria.Operand = id;
 
-            IList<IMemberMisc> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IMemberMisc> membermiscs = cr.Query(criteria);
+            if (membermiscs == null)
                 return null;
 
-            return authors[0];
+            return membermiscs[0];
         }
 
-        public IMemberMisc GetMemberMisc(string name)
+        public IMemberMisc GetMemberMisc(string memberauto)
         {
             Criteria criteria = new Criteria();
             criteria.Operator = "MemberAuto";
-            criteria.Operand = name;
+            criteria.Operand = memberauto;
 
-            IList<IMemberMisc> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IMemberMisc> membermiscs = cr.Query(criteria);
+            if (membermiscs == null)
                 return null;
 
-            return authors[0];
+            return membermiscs[0];
         }
 
         public IList<IMemberMisc> GetMemberMiscs()
@@ -66,8 +66,8 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "All";
             criteria.Operand = null;
 
-            IList<IMemberMisc> authors = cr.Query(criteria);
-            return authors;
+            IList<IMemberMisc> membermiscs = cr.Query(criteria);
+            return membermiscs;
         }
 
         public void RemoveMemberMisc(IMemberMisc membermisc)

@@ -57,12 +57,12 @@ namespace BRARERIX.Security.BaseManager
                 IList<IMemberMisc> AllMemberMiscs = dm.GetMemberMiscs(null);
                 if (AllMemberMiscs == null)
                     return null;
-                string uMemberAuto1 = ((string)criteria.Operand);
-                foreach (IMemberMisc u in AllMemberMiscs)
-                    if (u.MemberAuto.ToString() == uMemberAuto1)
+                string memberauto = ((string)criteria.Operand);
+                foreach (IMemberMisc membermisc in AllMemberMiscs)
+                    if (membermisc.MemberAuto.ToString() == memberauto)
                     {
                         matchingMemberMisc = new List<IMemberMisc>();
-                        matchingMemberMisc.Add(u);
+                        matchingMemberMisc.Add(membermisc);
                         return matchingMemberMisc;
                     }
                 return null;

@@ -69,12 +69,12 @@ namespace BRARERIX.Security.BaseManager
                 IList<IMember> AllMembers = dm.GetMembers(null);
                 if (AllMembers == null)
                     return null;
-                string uName1 = ((string)criteria.Operand);
-                foreach (IMember u in AllMembers)
-                    if (u.MemberName == uName1)
+                string membername = ((string)criteria.Operand);
+                foreach (IMember member in AllMembers)
+                    if (member.MemberName == membername)
                     {
                         matchingMember = new List<IMember>();
-                        matchingMember.Add(u);
+                        matchingMember.Add(member);
                         return matchingMember;
                     }
                 return null;

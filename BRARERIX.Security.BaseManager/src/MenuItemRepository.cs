@@ -16,12 +16,12 @@ namespace BRARERIX.Security.BaseManager
 
         public IList<IMenuItem> Query(Criteria criteria)
         {
-            IList<IMenuItem> temMenu = null;
+            IList<IMenuItem> menuitems = null;
 
             if (criteria.Operator == "All")
             {
-                temMenu = this.dm.GetMenuItems(null);
-                return temMenu;
+                menuitems = this.dm.GetMenuItems(null);
+                return menuitems;
             }
             else if (criteria.Operator == "MenuId")
             {
@@ -29,32 +29,32 @@ namespace BRARERIX.Security.BaseManager
                 int id = (int)criteria.Operand;
 
                 ids.Add(id);
-                temMenu = this.dm.GetMenuItems(ids);
-                if (temMenu.Count == 0)
+                menuitems = this.dm.GetMenuItems(ids);
+                if (menuitems.Count == 0)
                 {
                     return null;
                 }
                 else
                 {
-                    return temMenu;
+                    return menuitems;
                 }
             }
             else if (criteria.Operator == "MenuCaption")
             {
-                IList<IMenuItem> iTempMenuT1A = this.dm.GetMenuItems(null);
-                if (iTempMenuT1A == null)
+                IList<IMenuItem> allmenuitems = this.dm.GetMenuItems(null);
+                if (allmenuitems == null)
                 {
                     return null;
                 }
 
                 string strmenucaption = (string)criteria.Operand;
-                foreach (IMenuItem i in iTempMenuT1A)
+                foreach (IMenuItem menuitem in allmenuitems)
                 {
-                    if (i.MenuCaption == strmenucaption)
+                    if (menuitem.MenuCaption == strmenucaption)
                     {
-                        temMenu = new List<IMenuItem>();
-                        temMenu.Add(i);
-                        return temMenu;
+                        menuitems = new List<IMenuItem>();
+                        menuitems.Add(menuitem);
+                        return menuitems;
                     }
                 }
                 return null;

@@ -47,12 +47,12 @@ namespace BRARERIX.Security.BaseManager
                     return null;
                 }
                 string name = (string)criteria.Operand;
-                foreach(IOperation term in res)
+                foreach(IOperation operation in res)
                 {
-                    if(term.OperationName == name) 
+                    if(operation.OperationName == name) 
                     {
                         result = new List<IOperation>();
-                        result.Add(term);
+                        result.Add(operation);
                         return result;
                     }
                 }

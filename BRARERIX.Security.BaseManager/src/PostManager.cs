@@ -34,11 +34,11 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "PostId";
             criteria.Operand = id;
 
-            IList<IPost> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IPost> posts = cr.Query(criteria);
+            if (posts == null)
                 return null;
 
-            return authors[0];
+            return posts[0];
         }
 
         public IPost GetPost(string name)
@@ -47,11 +47,11 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "PostName";
             criteria.Operand = name;
 
-            IList<IPost> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IPost> posts = cr.Query(criteria);
+            if (posts == null)
                 return null;
 
-            return authors[0];
+            return posts[0];
         }
 
         public IList<IPost> GetPosts()
@@ -60,8 +60,8 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "All";
             criteria.Operand = null;
 
-            IList<IPost> authors = cr.Query(criteria);
-            return authors;
+            IList<IPost> posts = cr.Query(criteria);
+            return posts;
         }
 
         public void RemovePost(IPost post)

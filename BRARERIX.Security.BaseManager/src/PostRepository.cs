@@ -57,12 +57,12 @@ namespace BRARERIX.Security.BaseManager
                 IList<IPost> AllPosts = dm.GetPosts(null);
                 if (AllPosts == null)
                     return null;
-                string uName1 = ((string)criteria.Operand);
-                foreach (IPost u in AllPosts)
-                    if (u.PostName == uName1)
+                string postname = ((string)criteria.Operand);
+                foreach (IPost post in AllPosts)
+                    if (post.PostName == postname)
                     {
                         matchingPost = new List<IPost>();
-                        matchingPost.Add(u);
+                        matchingPost.Add(post);
                         return matchingPost;
                     }
                 return null;

@@ -34,11 +34,11 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "RoleId";
             criteria.Operand = id;
 
-            IList<IRole> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IRole> roles = cr.Query(criteria);
+            if (roles == null)
                 return null;
 
-            return authors[0];
+            return roles[0];
         }
 
         public IRole GetRole(string name)
@@ -47,11 +47,11 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "RoleName";
             criteria.Operand = name;
 
-            IList<IRole> authors = cr.Query(criteria);
-            if (authors == null)
+            IList<IRole> roles = cr.Query(criteria);
+            if (roles == null)
                 return null;
 
-            return authors[0];
+            return roles[0];
         }
 
         public IList<IRole> GetRoles()
@@ -60,8 +60,8 @@ namespace BRARERIX.Security.BaseManager
             criteria.Operator = "All";
             criteria.Operand = null;
 
-            IList<IRole> authors = cr.Query(criteria);
-            return authors;
+            IList<IRole> roles = cr.Query(criteria);
+            return roles;
         }
 
         public void RemoveRole(IRole role)

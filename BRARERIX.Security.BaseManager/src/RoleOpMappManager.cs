@@ -38,12 +38,12 @@ namespace BRARERIX.Security.BaseManager
             Criteria s = new Criteria();
             s.Operator = "RoleOperationId";
             s.Operand = id;
-            IList<IRoleOpMapp> roleop = cr.Query(s);
-            if(roleop==null)
+            IList<IRoleOpMapp> roleopmapps = cr.Query(s);
+            if(roleopmapps==null)
             {
                 return null;
             }
-            return roleop[0];
+            return roleopmapps[0];
         }
 
         public IRoleOpMapp GetRoleOPMapp(string name)
@@ -56,8 +56,8 @@ namespace BRARERIX.Security.BaseManager
             Criteria s = new Criteria();
             s.Operator = "All";
             s.Operand = null;
-            IList<IRoleOpMapp> roleop = cr.Query(s);
-            return roleop;
+            IList<IRoleOpMapp> roleopmapps = cr.Query(s);
+            return roleopmapps;
         }
 
         public void RemoveRoleOPMapp(IRoleOpMapp roleopmapp)
@@ -65,15 +65,15 @@ namespace BRARERIX.Security.BaseManager
             dm.Delete(roleopmapp);
         }
 
-        public IList<IRoleOpMapp> GetRoleOPMappsRole(int id)
+        public IList<IRoleOpMapp> GetRoleOPMappsRole(int roleid)
         {
 
 
             Criteria s = new Criteria();
             s.Operator = "RoleId";
-            s.Operand = id;
-            IList<IRoleOpMapp> roleop = cr.Query(s);
-            return roleop;
+            s.Operand = roleid;
+            IList<IRoleOpMapp> roleopmapps = cr.Query(s);
+            return roleopmapps;
         }
 
         #endregion

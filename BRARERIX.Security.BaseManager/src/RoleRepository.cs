@@ -27,10 +27,10 @@ namespace BRARERIX.Security.BaseManager
 
             if (criteria.Operator == "RoleId")
             {
-                List<int> list1 = new List<int>();
+                List<int> ids = new List<int>();
                 int roleid = (int)criteria.Operand;
-                list1.Add(roleid);
-                list = dm.GetRoles(list1);
+                ids.Add(roleid);
+                list = dm.GetRoles(ids);
                 if (list.Count == 0)
                     return null;
                 else
@@ -41,11 +41,11 @@ namespace BRARERIX.Security.BaseManager
 
             if (criteria.Operator == "RoleName")
             {
-                IList<IRole> list1 = dm.GetRoles(null);
-                if (list1 == null)
+                IList<IRole> allroles = dm.GetRoles(null);
+                if (allroles == null)
                     return null;
                 string rolename = (string)criteria.Operand;
-                foreach (IRole role in list1)
+                foreach (IRole role in allroles)
                 {
                     if (role.RoleName == rolename)
                     {

@@ -44,11 +44,11 @@ namespace BRARERIX.Security.BaseManager
             return users[0];
         }
 
-        public IUser GetUser(string name)
+        public IUser GetUser(string email)
         {
             Criteria s = new Criteria();
             s.Operator = "Email";
-            s.Operand = name;
+            s.Operand = email;
             IList<IUser> users = cr.Query(s);
             if (users == null)
             {

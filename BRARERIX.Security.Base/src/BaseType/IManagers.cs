@@ -7,7 +7,7 @@ namespace BRARERIX.Security.BaseType
     {
         IUser AddUser(int intuserid, string strtitle, string strfirstname, string strmiddlename, string strsurname, string strpassword, int intpasswordformat, string strpasswordsalt, string strpasswordquestion, string strpasswordanswer, string stremail, bool boolisactive, DateTime dtlastlogindate, DateTime dtlastpasswordchangdate, int intpostid);
         IUser GetUser(int id);
-        IUser GetUser(string name);
+        IUser GetUser(string email);
         IList<IUser> GetUsers();
         void RemoveUser(IUser user);
         bool LoginUser(string stremail, string strPassword);
@@ -46,7 +46,7 @@ namespace BRARERIX.Security.BaseType
         IRoleOpMapp GetRoleOPMapp(int id);
         IRoleOpMapp GetRoleOPMapp(string name);
         IList<IRoleOpMapp> GetRoleOPMapps();
-        IList<IRoleOpMapp> GetRoleOPMappsRole(int id);
+        IList<IRoleOpMapp> GetRoleOPMappsRole(int roleid);
         void RemoveRoleOPMapp(IRoleOpMapp roleopmapp);
     }
 
@@ -64,7 +64,7 @@ namespace BRARERIX.Security.BaseType
         IDailyRoaster AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, List<IDailyRoasterDetail> detail);
         IDailyRoaster AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, IList<IDailyRoasterDetail> det);
         IDailyRoaster GetDailyRoaster(int id);
-        IDailyRoaster GetDailyRoaster(DateTime name);
+        IDailyRoaster GetDailyRoaster(DateTime date);
         IList<IDailyRoaster> GetDailyRoasters();
         void RemoveDailyRoaster(IDailyRoaster dailyroaster);
         void AddDetialForDailyRoaster(IDailyRoaster dailyroaster, IList<IDailyRoasterDetail> details);
@@ -91,7 +91,7 @@ namespace BRARERIX.Security.BaseType
     {
         IMemberMisc AddMemberMisc(string strslno, int intmembermiscauto, int intmemberauto, int intmemberno, string strmembername, int intshares, DateTime dtfirstdate, int intnooffamilymember, bool booldonottakeinsurance, int intuserid, DateTime dtentrydate, DateTime dtupdatedate);
         IMemberMisc GetMemberMisc(int id);
-        IMemberMisc GetMemberMisc(string name);
+        IMemberMisc GetMemberMisc(string memberauto);
         IList<IMemberMisc> GetMemberMiscs();
         void RemoveMemberMisc(IMemberMisc membermisc);
     }
