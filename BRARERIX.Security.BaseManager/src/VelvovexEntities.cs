@@ -336,14 +336,14 @@ namespace BRARERIX.Security.BaseManager
                 city_RParameter = new ObjectParameter("City_R", typeof(string));
             }
     
-            ObjectParameter niminiParameter;
+            ObjectParameter nominiParameter;
             if (nomini != null)
             {
-                niminiParameter = new ObjectParameter("Nomini", nomini);
+                nominiParameter = new ObjectParameter("Nomini", nomini);
             }
             else
             {
-                niminiParameter = new ObjectParameter("Nomini", typeof(string));
+                nominiParameter = new ObjectParameter("Nomini", typeof(string));
             }
     
             ObjectParameter relationParameter;
@@ -486,7 +486,7 @@ namespace BRARERIX.Security.BaseManager
                 updateDateParameter = new ObjectParameter("UpdateDate", typeof(System.DateTime));
             }
     
-            return base.ExecuteFunction("sp_InsertMember", sLNoParameter, memberAutoParameter, memberNoParameter, memberNameParameter, isNominalParameter, houseNo_RParameter, wardNo_RParameter, address1_RParameter, address2_RParameter, address3_RParameter, city_RParameter, niminiParameter, relationParameter, gMemberNoParameter, startDateParameter, endDateParameter, recordTypeIDParameter, recordStateIDParameter, memberPhotoParameter, birthDateParameter, ageParameter, agedParameter, genderParameter, userIDParameter, entryDateParameter, updateDateParameter);
+            return base.ExecuteFunction("sp_InsertMember", sLNoParameter, memberAutoParameter, memberNoParameter, memberNameParameter, isNominalParameter, houseNo_RParameter, wardNo_RParameter, address1_RParameter, address2_RParameter, address3_RParameter, city_RParameter, nominiParameter, relationParameter, gMemberNoParameter, startDateParameter, endDateParameter, recordTypeIDParameter, recordStateIDParameter, memberPhotoParameter, birthDateParameter, ageParameter, agedParameter, genderParameter, userIDParameter, entryDateParameter, updateDateParameter);
         }
 
         #endregion

@@ -46,7 +46,7 @@ namespace BRARERIX.Security.ServiceProjet
                 }
                 catch (Exception ex)
                 {
-                    throw new Exception(ex.Message.ToString());
+                    throw new Exception(ex.Message);
                 }
             }
 

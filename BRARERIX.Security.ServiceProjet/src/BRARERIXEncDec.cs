@@ -60,8 +60,7 @@ namespace BRARERIX.Security.ServiceProjet
                     {
                         cs.Write(inputByteArray, 0, inputByteArray.Length);
                         cs.FlushFinalBlock();
-                        System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                        return encoding.GetString(ms.ToArray());
+                        return System.Text.Encoding.UTF8.GetString(ms.ToArray());
                     }
                 }
             }
@@ -77,13 +76,12 @@ namespace BRARERIX.Security.ServiceProjet
             {
                 RoleOpMappManagerService rm = new RoleOpMappManagerService();
                 char[] myCharArray = text.ToArray();
-                object[] retrun = new object[myCharArray.Length];
+                object[] accesstypes = new object[myCharArray.Length];
                 for (int i = 0; i < myCharArray.Length; i++)
                 {
-                    char element = myCharArray[i];
-                    retrun[i] = myCharArray[i];
+                    accesstypes[i] = myCharArray[i];
                 }
-                return retrun;
+                return accesstypes;
             }
             catch (Exception ex)
             {

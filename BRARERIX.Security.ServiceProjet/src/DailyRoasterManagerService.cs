@@ -29,16 +29,16 @@ namespace BRARERIX.Security.ServiceProjet
             return rs;
         }
 
-        public void RemoveDailyRoaster(DailyRoasterService role)
+        public void RemoveDailyRoaster(DailyRoasterService dailyroaster)
         {
-            role = GetDailyRoaster(role.DailyRoasterID);
-            IDailyRoaster objrm = rm.GetDailyRoaster(role.DailyRoasterID);
+            dailyroaster = GetDailyRoaster(dailyroaster.DailyRoasterID);
+            IDailyRoaster objrm = rm.GetDailyRoaster(dailyroaster.DailyRoasterID);
             rm.RemoveDailyRoaster(objrm);
         }
 
-        public DailyRoasterService GetDailyRoaster(DateTime name)
+        public DailyRoasterService GetDailyRoaster(DateTime date)
         {
-            IDailyRoaster objrm = rm.GetDailyRoaster(name);
+            IDailyRoaster objrm = rm.GetDailyRoaster(date);
             rs = new DailyRoasterService();
             rs.DailyRoasterID = objrm.DailyRoasterID;
             rs.DailyRoasterDate = objrm.DailyRoasterDate;

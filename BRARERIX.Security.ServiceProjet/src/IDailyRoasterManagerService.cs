@@ -5,8 +5,8 @@ namespace BRARERIX.Security.ServiceProjet
     public interface IDailyRoasterManagerService
     {
         DailyRoasterService AddDailyRoaster(int intdailyroasterid, DateTime dtdailyroasterdate, int intpostid, int introleid, int intuserid, DateTime dtoperationondate, int intoperationbyuserid, IList<DailyRoasterDetailService> det);
-        void RemoveDailyRoaster(DailyRoasterService role);
-        DailyRoasterService GetDailyRoaster(DateTime name);
+        void RemoveDailyRoaster(DailyRoasterService dailyroaster);
+        DailyRoasterService GetDailyRoaster(DateTime date);
         DailyRoasterService GetDailyRoaster(int id);
         IList<DailyRoasterService> GetDailyRoasters();
     }

@@ -11,7 +11,7 @@ namespace BRARERIX.Security.ServiceProjet
         #region IMemberMiscManagerService Add, Remove, Get Members.
         MemberMiscService AddMemberMisc(string strslno, int intmembermiscauto, int intmemberauto, int intmemberno, string strmembername, int intshares, DateTime dtfirstdate, int intnooffamilymember, Boolean booldonottakeinsurance, int intuserid, DateTime dtentrydate, DateTime dtupdatedate);
         void RemoveMemberMisc(MemberMiscService membermisc);
-        MemberMiscService GetMemberMisc(string name);
+        MemberMiscService GetMemberMisc(string memberauto);
         MemberMiscService GetMemberMisc(int id);
         IList<MemberMiscService> GetMembersMisc();
         #endregion

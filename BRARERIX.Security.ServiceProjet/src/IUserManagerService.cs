@@ -13,7 +13,7 @@ namespace BRARERIX.Security.ServiceProjet
         #region IUserManagerService Add, Remove, Get, Other Users.
         UserService AddUser(int intuserid, string strtitle, string strfirstname, string strmiddlename, string strsurname, string strpassword, int intpasswordformat, string strpasswordsalt, string strpasswordquestion, string strpasswordanswer, string stremail, Boolean boolisactive, DateTime dtlastlogindate, DateTime dtlastpasswordchangdate, int intpostid);
         void RemoveUser(UserService user);
-        UserService GetUser(string name);
+        UserService GetUser(string email);
         UserService GetUser(int id);
         IList<UserService> GetUsers();
         Boolean LoginUser(string stremail, string strPassword);

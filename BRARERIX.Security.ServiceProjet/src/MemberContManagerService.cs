@@ -44,10 +44,10 @@ namespace BRARERIX.Security.ServiceProjet
             rm.RemoveMemberCont(objrm);
         }
 
-        public MemberContService GetMemberCont(string name)
+        public MemberContService GetMemberCont(string memberauto)
         {
             foreach (IMemberCont objrm in rm.GetMemberConts())
-                if (objrm.MemberAuto.ToString() == name)
+                if (objrm.MemberAuto.ToString() == memberauto)
                     return GetMemberCont(objrm.MemberContAuto);
             return null;
         }

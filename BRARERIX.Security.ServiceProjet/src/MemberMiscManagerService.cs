@@ -36,9 +36,9 @@ namespace BRARERIX.Security.ServiceProjet
             rm.RemoveMemberMisc(objrm);
         }
 
-        public MemberMiscService GetMemberMisc(string name)
+        public MemberMiscService GetMemberMisc(string memberauto)
         {
-            IMemberMisc objrm = rm.GetMemberMisc(name);
+            IMemberMisc objrm = rm.GetMemberMisc(memberauto);
             rs = new MemberMiscService();
             rs.SLNo = objrm.SLNo;
             rs.MemberMiscAutoNo = objrm.MemberMiscAuto;

@@ -38,9 +38,9 @@ namespace BRARERIX.Security.ServiceProjet
             rm.RemoveUser(objrm);
         }
 
-        public UserService GetUser(string name)
+        public UserService GetUser(string email)
         {
-            IUser objrm = rm.GetUser(name);
+            IUser objrm = rm.GetUser(email);
             rs = new UserService();
             rs.UserID = objrm.UserID;
             rs.Title = objrm.Title;
