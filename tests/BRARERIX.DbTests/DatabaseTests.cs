@@ -12,7 +12,7 @@ namespace BRARERIX.Tests
     {
         // A data mapper asked for a list of ids gives the rows of every id in it (rows of them exist),
         // and none for an empty list.
-        public static void GetsAllIds<T>(Func<IList<int>, IList<T>> get, int rows, params int[] ids)
+        internal static void GetsAllIds<T>(Func<IList<int>, IList<T>> get, int rows, params int[] ids)
         {
             Assert.Equal(rows, get(new List<int>(ids)).Count);
             Assert.Empty(get(new List<int>()));
