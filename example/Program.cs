@@ -1,4 +1,5 @@
 using System;
+using BRARERIX.Security.BaseType;
 using BRARERIX.Security.ServiceProjet;
 
 namespace BRARERIX.Example
@@ -14,7 +15,7 @@ namespace BRARERIX.Example
             var users = new UserManagerService();
             DateTime now = DateTime.Now;
 
-            RoleService role = roles.AddRole(0, "Clerk", 2, true);
+            RoleService role = roles.AddRole(0, "Clerk", (int)RoleGroup.UserDefined, true);
             Console.WriteLine("Added role {0} '{1}'", role.RoleID, role.RoleName);
             PostService post = posts.AddPost(0, "Front desk", role.RoleID, true);
             Console.WriteLine("Added post {0} '{1}' with default role {2}", post.PostID, post.PostName, post.DefaultRoleID);
