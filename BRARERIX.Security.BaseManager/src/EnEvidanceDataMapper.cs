@@ -67,7 +67,6 @@ namespace BRARERIX.Security.BaseManager
                                                                   enevidence.UserID,
                                                                   enevidence.EntryDate,
                                                                   Convert.ToDateTime(enevidence.UpdateDate));
-                        tmpEvidance.EvidanceID = int.Parse(enevidence.EvidanceID.ToString());
                         Evidences.Add(tmpEvidance);
                 }
             }

@@ -65,7 +65,6 @@ namespace BRARERIX.Security.BaseManager
                                                                           eninsurance.UserID,
                                                                           eninsurance.EntryDate,
                                                                           Convert.ToDateTime(eninsurance.UpdateDate));
-                        tempInsurance.InsuranceID = int.Parse(eninsurance.InsuranceID.ToString());
                         Insurances.Add(tempInsurance);
                 }
             }

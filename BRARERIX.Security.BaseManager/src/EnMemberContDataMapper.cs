@@ -48,14 +48,12 @@ namespace BRARERIX.Security.BaseManager
 
                 foreach (EnMemberMasterContactDetail enmembermastercontact in enmembermastercontacts)
                 {
-                    
                    
                     MemberCont membercont = new MemberCont(enmembermastercontact.SLNo, int.Parse(enmembermastercontact.MemberContAuto.ToString()),
                                int.Parse(enmembermastercontact.MemberAuto.ToString()), int.Parse(enmembermastercontact.MemberNo.ToString()),
                                enmembermastercontact.HouseNo_P,enmembermastercontact.WardNo_P,enmembermastercontact.Address1_P,enmembermastercontact.Address2_P,enmembermastercontact.Address3_P,enmembermastercontact.City_P,
                                enmembermastercontact.Phone_R,enmembermastercontact.Phone_O,enmembermastercontact.Phone_M,enmembermastercontact.Phone_1,enmembermastercontact.Phone_2,
                                enmembermastercontact.Email,enmembermastercontact.Evidance,enmembermastercontact.UserID,enmembermastercontact.EntryDate,Convert.ToDateTime(enmembermastercontact.UpdateDate));
-                    membercont.MemberContAuto = int.Parse(enmembermastercontact.MemberContAuto.ToString());
                     memberconts.Add(membercont);
                 }
             }

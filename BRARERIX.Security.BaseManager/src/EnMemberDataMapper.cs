@@ -75,8 +75,6 @@ namespace BRARERIX.Security.BaseManager
                         enmember.EntryDate,
                         Convert.ToDateTime(enmember.UpdateDate));
 
-                    member.MemberAuto = int.Parse(enmember.MemberAuto.ToString());
-
                     list.Add(member);
                 }
             }

@@ -59,7 +59,6 @@ namespace BRARERIX.Security.BaseManager
                                Convert.ToInt32(enmembermasterMisc.Shares),enmembermasterMisc.FirstDate,Convert.ToInt32(enmembermasterMisc.NoOfFamilyMember),
                               Convert.ToBoolean(enmembermasterMisc.DoNotTakeInsurance),enmembermasterMisc.UserID,enmembermasterMisc.EntryDate,Convert.ToDateTime( enmembermasterMisc.UpdateDate));
 
-                    membermisc.MemberMiscAuto = int.Parse(enmembermasterMisc.MemberMiscAuto.ToString());
                     membermiscs.Add(membermisc);
                 }
             }

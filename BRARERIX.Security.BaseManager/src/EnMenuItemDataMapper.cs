@@ -45,7 +45,6 @@ namespace BRARERIX.Security.BaseManager
                                                                                     entity.Action, 
                                                                                     Convert.ToInt32(entity.OperationID)
                                                                                     );
-                    menuitem.MenuID = entity.MenuID;
                     tempMenu.Add(menuitem);
                     ctx.spGetChildList(entity.MenuID);
 

@@ -42,7 +42,6 @@ namespace BRARERIX.Security.BaseManager
                 {
 
                     BRARERIX.Security.Base.Operation op = new BRARERIX.Security.Base.Operation(eop.OperationID, eop.OperationName, eop.ControllerName, eop.OperationStateID, eop.RecordTypeID, Convert.ToInt32(eop.ClientTypeID), Convert.ToInt32(eop.ModeuleID));
-                    op.OperationID = eop.OperationID;
                     ops.Add(op);
 
                 }

@@ -44,10 +44,8 @@ namespace BRARERIX.Security.BaseManager
                }
                foreach (EnPost enpost in posts)
                {
-                   
 
                    BRARERIX.Security.Base.Post post = new Security.Base.Post(enpost.PostID, enpost.PostName,enpost.DefaultRoleID, enpost.IsActive);
-                   post.PostID = enpost.PostID;
                    temppost.Add(post);
                    
                } 

@@ -41,7 +41,6 @@ namespace BRARERIX.Security.BaseManager
                 foreach (var entity in roles)
                 {
                     BRARERIX.Security.Base.Role role = new BRARERIX.Security.Base.Role(entity.RoleID, entity.RoleName, entity.RoleGroupID, entity.IsActive);
-                    role.RoleID = entity.RoleID;
                     temprole.Add(role);
                 }
             }

@@ -52,7 +52,6 @@ namespace BRARERIX.Security.BaseManager
                                                                 entity.AccessTypeSign,
                                                                 entity.ModuleID
                                                                 );
-                    rolemapp.RoleOperationID = entity.RoleOperationID;
                     tempMapp.Add(rolemapp);
                 }
             }

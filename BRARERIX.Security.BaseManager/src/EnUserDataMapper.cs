@@ -56,7 +56,6 @@ namespace BRARERIX.Security.BaseManager
                                                                                 entity.LastPasswordChagedDate,
                                                                                 entity.PostID
                                                                                 );
-                    user.UserID = entity.UserID;
                     tempuser.Add(user);
                 }
             }
