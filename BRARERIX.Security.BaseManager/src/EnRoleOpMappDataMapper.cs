@@ -43,7 +43,6 @@ namespace BRARERIX.Security.BaseManager
 
                 foreach (var entity in roleopmapp)
                 {
-                    EnOperationDataMapper opm = new EnOperationDataMapper();
                     EnOperation enoperation = ctx.EnOperations.Where(e => e.OperationID == entity.OperationID).Single();
                     RoleOpMapp rolemapp = new RoleOpMapp(entity.RoleOperationID, 
                                                                 entity.OperationID, 
